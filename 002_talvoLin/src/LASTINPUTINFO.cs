@@ -1,0 +1,5 @@
+struct LASTINPUTINFO
+{
+    public uint cbSize;
+    public uint dwTime;
+}
