@@ -104,6 +104,9 @@ namespace talvoLin
 
         private void chatRooms_chatLoaded(string strVisitorUID)
         {
+            // The details panel's Room details show the loaded chat's visitor from the last queue.
+            if (m_newVisitorList != null)
+                controlDetails.setCurrentVisitorInRoomDetails(m_newVisitorList.Find(v => v.UID == strVisitorUID));
             // Selects the loaded chat's visitor in the last fetched list, or clears the selection
             // when the visitor is not in it.
             if (m_lstDetails == null) return;
@@ -430,7 +433,7 @@ namespace talvoLin
                     if (visitor.OperatorID == appGeneralInfo.ID ||
                         lstOpDepts.ContainsKey(visitor.DepartmentID))
                     {
-                        bool bNewConversation= chatRooms.addConversation(visitor, CurrentOperator, useOldChat:false);
+                        bool bNewConversation= chatRooms.addConversation(visitor, CurrentOperator, bIsAdmin:false);
                         if(bNewConversation)
                             Activate();
 
@@ -588,6 +591,7 @@ namespace talvoLin
                 wd.ShowDialog();
             }
             GetUpdates();
+            controlDetails.startDetailsTimer();
         }
 
         public void TotalLogout()
@@ -1010,7 +1014,7 @@ namespace talvoLin
                 talvoLin.controls.CallControlTabItem tabItem = chatRooms.CurrentTab;
                 if (tabItem != null)
                 {
-                    tabItem.InviteOperator(operatorDetails, enVisibility:0);
+                    tabItem.InviteOperator(operatorDetails, iDepartmentID:0);
                 }
             }
             catch { }
@@ -1036,7 +1040,7 @@ namespace talvoLin
                 string opName = operatorDetails.Name;
                 Guid chatGuid = Guid.NewGuid();
 
-                OperatorsChat.CreateOperatorsChatWindow(chatGuid, fromOperatorGuid, operatorGuid, opName, ownerControl: null);
+                OperatorsChat.CreateOperatorsChatWindow(chatGuid, fromOperatorGuid, operatorGuid, opName, ctlSender: null);
             }
         }
 

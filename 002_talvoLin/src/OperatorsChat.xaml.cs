@@ -558,8 +558,9 @@ namespace talvoLin
 
             if (storyboardLoop != null)
             {
-                // begin the loading animation
-                storyboardLoop.Begin();
+                // begin the loading animation. The window is the name scope that resolves
+                // "path", and a controllable start is what lets StopWaiting stop it.
+                storyboardLoop.Begin(this, true);
             }
         }
 
@@ -583,7 +584,7 @@ namespace talvoLin
             if (storyboardLoop != null)
             {
 
-                storyboardLoop.Stop();
+                storyboardLoop.Stop(this);
             }
         }
 

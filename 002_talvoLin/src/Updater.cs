@@ -118,7 +118,7 @@ namespace talvoLin
                 return;
 
             UpdateFileName = Path.Combine(m_strUpdateDirectory, "Update.exe");
-            Uri updateFileURI = new Uri("http://updates.example/controlpanel/Update.exe");
+            Uri updateFileURI = new Uri(talvoLin.Properties.Settings.Default.UpdateFileUrl);
             m_webClient.DownloadFileAsync(updateFileURI, UpdateFileName);
         }
         #endregion

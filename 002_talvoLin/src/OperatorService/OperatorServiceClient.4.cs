@@ -347,9 +347,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OngetVisitorInRoomDetailsCompleted(object state) {
-            if ((this.getVisitorInRoomDetailsCompleted != null)) {
+            if ((this.getVisitorInRoomDetailsCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getVisitorInRoomDetailsCompleted(this, new getVisitorInRoomDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getVisitorInRoomDetailsCompleted1(this, new getVisitorInRoomDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OngetMessagesCompleted(object state) {
-            if ((this.getMessagesCompleted != null)) {
+            if ((this.getMessagesCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getMessagesCompleted(this, new getMessagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMessagesCompleted1(this, new getMessagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace talvoLin.OperatorService {
         /// succeeded only from Error being null.
         /// </summary>
         private void OnaddMessageCompleted(object state) {
-            if ((this.addMessageCompleted != null)) {
+            if ((this.addMessageCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.addMessageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.addMessageCompleted1(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -522,9 +522,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnaddMessageToOperatorCompleted(object state) {
-            if ((this.addMessageToOperatorCompleted != null)) {
+            if ((this.addMessageToOperatorCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.addMessageToOperatorCompleted(this, new addMessageToOperatorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addMessageToOperatorCompleted1(this, new addMessageToOperatorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnstopOperatorsConversationCompleted(object state) {
-            if ((this.stopOperatorsConversationCompleted != null)) {
+            if ((this.stopOperatorsConversationCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.stopOperatorsConversationCompleted(this, new stopOperatorsConversationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.stopOperatorsConversationCompleted1(this, new stopOperatorsConversationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -640,9 +640,9 @@ namespace talvoLin.OperatorService {
         /// with a capital G too. A handler must subscribe to GetMessagesFromOperatorsCompleted.
         /// </summary>
         private void OnGetMessagesFromOperatorsCompleted(object state) {
-            if ((this.GetMessagesFromOperatorsCompleted != null)) {
+            if ((this.GetMessagesFromOperatorsCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetMessagesFromOperatorsCompleted(this, new GetMessagesFromOperatorsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetMessagesFromOperatorsCompleted1(this, new GetMessagesFromOperatorsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -700,9 +700,9 @@ namespace talvoLin.OperatorService {
         /// these replies.
         /// </summary>
         private void OngetMessages1Completed(object state) {
-            if ((this.getMessages1Completed != null)) {
+            if ((this.getMessages1Completed1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getMessages1Completed(this, new getMessages1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMessages1Completed1(this, new getMessages1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -763,9 +763,9 @@ namespace talvoLin.OperatorService {
         /// Builds a plain AsyncCompletedEventArgs, because there are no Results to pass on.
         /// </summary>
         private void OnaddMessage1Completed(object state) {
-            if ((this.addMessage1Completed != null)) {
+            if ((this.addMessage1Completed1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.addMessage1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.addMessage1Completed1(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -2,8 +2,6 @@ namespace talvoLin.OperatorService {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class OperatorServiceClient : System.ServiceModel.ClientBase<IOperatorService>, IOperatorService {
         public void addMessage1Async(Message message, object userState) {
             if ((this.onBeginaddMessage1Delegate == null)) {
@@ -44,9 +42,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnsetOfflineCompleted(object state) {
-            if ((this.setOfflineCompleted != null)) {
+            if ((this.setOfflineCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.setOfflineCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.setOfflineCompleted1(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -93,9 +91,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnsetOnlineCompleted(object state) {
-            if ((this.setOnlineCompleted != null)) {
+            if ((this.setOnlineCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.setOnlineCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.setOnlineCompleted1(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -143,9 +141,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OngetVisitorsInQueueCompleted(object state) {
-            if ((this.getVisitorsInQueueCompleted != null)) {
+            if ((this.getVisitorsInQueueCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getVisitorsInQueueCompleted(this, new getVisitorsInQueueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getVisitorsInQueueCompleted1(this, new getVisitorsInQueueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -194,9 +192,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OngetVisitorsInQueueAndUpdateCompleted(object state) {
-            if ((this.getVisitorsInQueueAndUpdateCompleted != null)) {
+            if ((this.getVisitorsInQueueAndUpdateCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getVisitorsInQueueAndUpdateCompleted(this, new getVisitorsInQueueAndUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getVisitorsInQueueAndUpdateCompleted1(this, new getVisitorsInQueueAndUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -245,9 +243,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnisVisitorActiveCompleted(object state) {
-            if ((this.isVisitorActiveCompleted != null)) {
+            if ((this.isVisitorActiveCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.isVisitorActiveCompleted(this, new isVisitorActiveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.isVisitorActiveCompleted1(this, new isVisitorActiveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -295,9 +293,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnisVisitorChatActiveCompleted(object state) {
-            if ((this.isVisitorChatActiveCompleted != null)) {
+            if ((this.isVisitorChatActiveCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.isVisitorChatActiveCompleted(this, new isVisitorChatActiveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.isVisitorChatActiveCompleted1(this, new isVisitorChatActiveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -344,9 +342,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnvisitorLeaveChatCompleted(object state) {
-            if ((this.visitorLeaveChatCompleted != null)) {
+            if ((this.visitorLeaveChatCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.visitorLeaveChatCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.visitorLeaveChatCompleted1(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -395,9 +393,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnrespondToCallCompleted(object state) {
-            if ((this.respondToCallCompleted != null)) {
+            if ((this.respondToCallCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.respondToCallCompleted(this, new respondToCallCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.respondToCallCompleted1(this, new respondToCallCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -446,9 +444,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnvisitorGetUIDByIDCompleted(object state) {
-            if ((this.visitorGetUIDByIDCompleted != null)) {
+            if ((this.visitorGetUIDByIDCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.visitorGetUIDByIDCompleted(this, new visitorGetUIDByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.visitorGetUIDByIDCompleted1(this, new visitorGetUIDByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -495,9 +493,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnupdateDetailsCompleted(object state) {
-            if ((this.updateDetailsCompleted != null)) {
+            if ((this.updateDetailsCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.updateDetailsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.updateDetailsCompleted1(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -546,9 +544,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OncloseRoomCompleted(object state) {
-            if ((this.closeRoomCompleted != null)) {
+            if ((this.closeRoomCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.closeRoomCompleted(this, new closeRoomCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.closeRoomCompleted1(this, new closeRoomCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -599,9 +597,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OncloseRoomByOperatorCompleted(object state) {
-            if ((this.closeRoomByOperatorCompleted != null)) {
+            if ((this.closeRoomByOperatorCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.closeRoomByOperatorCompleted(this, new closeRoomByOperatorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.closeRoomByOperatorCompleted1(this, new closeRoomByOperatorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

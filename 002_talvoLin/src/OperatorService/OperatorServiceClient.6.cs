@@ -71,13 +71,13 @@ namespace talvoLin.OperatorService {
             // With no subscriber, the outcome and any error are discarded. A caller that needs to
             // know whether a ban failed must subscribe to banVisitorCompleted before calling
             // banVisitorAsync.
-            if ((this.banVisitorCompleted != null)) {
+            if ((this.banVisitorCompleted1 != null)) {
                 // state is the InvokeAsyncCompletedEventArgs that InvokeAsync posts. An exception
                 // thrown by the End delegate arrives here as e.Error and is not rethrown.
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
                 // Only Error, Cancelled and UserState carry over, since a void operation has no
                 // result.
-                this.banVisitorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.banVisitorCompleted1(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnupdateActivityCompleted(object state) {
-            if ((this.updateActivityCompleted != null)) {
+            if ((this.updateActivityCompleted1 != null)) {
                 System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IOperatorService>.InvokeAsyncCompletedEventArgs)(state));
-                this.updateActivityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.updateActivityCompleted1(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

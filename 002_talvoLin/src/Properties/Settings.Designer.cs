@@ -216,5 +216,17 @@ namespace talvoLin.Properties {
                 this["ActivityTimeOut"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://updates.example/controlpanel/Update.exe")]
+        public string UpdateFileUrl {
+            get {
+                return ((string)(this["UpdateFileUrl"]));
+            }
+            set {
+                this["UpdateFileUrl"] = value;
+            }
+        }
     }
 }

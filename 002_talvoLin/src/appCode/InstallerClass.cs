@@ -31,7 +31,7 @@ namespace talvoLin.appCode
                 Directory.SetCurrentDirectory(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location));
                 // Any failure to launch is ignored, so a failed start never rolls back or fails
                 // the install.
-                Process.Start(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\jalbezaPanel.exe");
+                Process.Start(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\talvoLin.exe");
             }catch{}
         }
 

@@ -149,7 +149,7 @@ namespace talvoLin.appCode
                             var sResult = string.Empty;
                             try
                             {
-                                oSS.inChat(ChatRoomGuid);
+                                sResult = oSS.inChat(ChatRoomGuid);
                             }
                             catch
                             { }

@@ -635,7 +635,7 @@ namespace talvoLin.controls
             string strInvitedOperatorUID = string.Empty;
             try
             {
-                operatorClient.IsOperatorInvitedToChatRoom(chatRoomGuid, strInvitationMsg);
+                strInvitedOperatorUID = operatorClient.IsOperatorInvitedToChatRoom(chatRoomGuid, strInvitationMsg);
             }
             catch { }
             return strInvitedOperatorUID;

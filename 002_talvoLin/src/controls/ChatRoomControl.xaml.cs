@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using talvoLin.appCode;
-using HtmlCharConvent;
 using Microsoft.Win32;
 using talvoLin.OperatorService;
 using System.ComponentModel;

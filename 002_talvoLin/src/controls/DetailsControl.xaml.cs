@@ -16,6 +16,11 @@ namespace talvoLin.controls
 
     using talvoLin.OperatorService;
 
+    // The lists here come from the customer service, whose types share these names with the
+    // operator service's.
+    using OperatorDetails = talvoLin.CustomerService.OperatorDetails;
+    using VisitorLocationDetails = talvoLin.CustomerService.VisitorLocationDetails;
+
     /// <summary>
     /// Interaction logic for DetailsControl.xaml
     /// </summary>
@@ -86,6 +91,10 @@ namespace talvoLin.controls
             this.GetOperatorsDetails();
             this.GetVisitorsDetails();
 
+            // Removing before adding keeps one handler per timer when a later sign-in starts them
+            // again.
+            this.dispatcherTimerVDetails2.Tick
+                -= this.dispatcherTimerOperator_Tick;
             this.dispatcherTimerVDetails2.Tick
                 += this.dispatcherTimerOperator_Tick;
 
@@ -93,6 +102,8 @@ namespace talvoLin.controls
             this.dispatcherTimerVDetails2.Interval = new TimeSpan(0, 0, 5);
             this.dispatcherTimerVDetails2.Start();
 
+            this.dispatcherTimerVDetails.Tick
+                -= this.dispatcherTimerVisitorDetails_Tick;
             this.dispatcherTimerVDetails.Tick
                 += this.dispatcherTimerVisitorDetails_Tick;
 

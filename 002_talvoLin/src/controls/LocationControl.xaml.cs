@@ -31,6 +31,7 @@ namespace talvoLin.controls
 
             // Insert code required on object creation below this point.
             VisitorsAddressList = new List<string>();
+            this.bw.DoWork += new DoWorkEventHandler(bw_DoWork);
         }
 
 
@@ -39,12 +40,11 @@ namespace talvoLin.controls
         /// </summary>
         public void setVisitorsLocation()
         {
-            // Runs nothing on an empty list. Each call adds another bw_DoWork handler to the same
-            // worker, so a second call runs the work more than once, and calling it while the
-            // worker is still busy throws.
+            // Runs nothing on an empty list. The bw_DoWork handler is attached once, in the
+            // constructor, so each call runs the work once; calling it while the worker is still
+            // busy throws.
             if (VisitorsAddressList.Count > 0)
             {
-                this.bw.DoWork += new DoWorkEventHandler(bw_DoWork);
                 bw.RunWorkerAsync();                
             }
         }
@@ -135,9 +135,9 @@ namespace talvoLin.controls
             mapUriRequest.Options = options;     
        
             
-            // BeginInvoke only queues this, so Pushpins may still be unset when GetMapUri is
-            // called a few lines below.
-            this.Dispatcher.BeginInvoke(new Action(() =>
+            // Invoke blocks until this is done, so Pushpins are set before GetMapUri is called a
+            // few lines below.
+            this.Dispatcher.Invoke(new Action(() =>
             {             
                     //Add a pushpin to the map using a custom icon. For more info, see http://msdn.microsoft.com/en-us/library/cc451857.aspx
                     mapUriRequest.Pushpins = this.pushpinList;
@@ -173,7 +173,7 @@ namespace talvoLin.controls
             filters[0] = new ConfidenceFilter();
             // Only high-confidence matches are kept, so a country name may come back with no
             // results, which the caller checks for.
-            filters[0].MinimumConfidence = Confidence.High;
+            filters[0].MinimumConfidence = BingMapGeocodeService.Confidence.High;
 
             GeocodeOptions options = new GeocodeOptions();
             options.Filters = filters;

@@ -1,0 +1,50 @@
+using System;
+using System.Diagnostics;
+using System.Windows;
+using System.Windows.Navigation;
+
+namespace talvoLin
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+        private static bool m_bApplicationIsClosing;
+
+        /// <summary>
+        /// Turns true once the application shuts down (Exit) or the Windows session ends, so the
+        /// main window skips its exit prompt and cleanup.
+        /// </summary>
+        public static bool ApplicationIsClosing
+        {
+            get
+            {
+                return m_bApplicationIsClosing;
+            }
+        }
+
+        private void Application_Exit(object sender, ExitEventArgs e)
+        {
+            m_bApplicationIsClosing = true;
+        }
+
+        private void Application_SessionEnding(object sender, SessionEndingCancelEventArgs e)
+        {
+            m_bApplicationIsClosing = true;
+        }
+
+        /// <summary>
+        /// Opens an absolute http or https link in the default browser; any other link is ignored.
+        /// </summary>
+        public static void Navigate(RequestNavigateEventArgs e)
+        {
+            var uri = e.Uri;
+            if (uri != null && uri.IsAbsoluteUri &&
+                (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
+            {
+                Process.Start(new ProcessStartInfo(uri.AbsoluteUri));
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Windows;
+using System.Windows.Controls;
+using talvoLin.appCode;
+
+namespace talvoLin.controls
+{
+    /// <summary>
+    /// Interaction logic for ManagerControl.xaml. The account owner changes the current
+    /// operator's name and password.
+    /// </summary>
+    public partial class ManagerControl : UserControl
+    {
+        public event RoutedEventHandler closeManagerWindow;
+
+        public ManagerControl()
+        {
+            InitializeComponent();
+        }
+
+        private void UserControl_Loaded(object sender, RoutedEventArgs e)
+        {
+            txtName.Text = PanelGeneralInfo.CurrentOperator.Name;
+        }
+
+        /// <summary>
+        /// Sends the new name and password to the server, then closes the window.
+        /// </summary>
+        private void btnSave_Click(object sender, RoutedEventArgs e)
+        {
+            PanelGeneralInfo.CurrentOperator.updateDetails(txtName.Text, txtPassword.Password);
+            btnClose_Click(sender, e);
+        }
+
+        private void btnClose_Click(object sender, RoutedEventArgs e)
+        {
+            if (closeManagerWindow != null)
+            {
+                closeManagerWindow(this, new RoutedEventArgs());
+            }
+        }
+    }
+}
