@@ -187,6 +187,8 @@ namespace talvoLin
         /// </summary>
         public static void StartMonitoring()
         {
+            // Removing before adding keeps one handler when the details panel starts monitoring again.
+            dispatcherTimerOperatorToOperatorChat.Tick -= new EventHandler(dispatcherTimerOperatorToOperatorChat_Tick);
             dispatcherTimerOperatorToOperatorChat.Tick += new EventHandler(dispatcherTimerOperatorToOperatorChat_Tick);
             dispatcherTimerOperatorToOperatorChat.Interval = new TimeSpan(0, 0, 2);
             dispatcherTimerOperatorToOperatorChat.Start();
