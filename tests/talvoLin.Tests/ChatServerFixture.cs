@@ -1,5 +1,8 @@
 using System;
+using System.Configuration;
 using System.IO;
+using System.Linq;
+using System.ServiceModel.Configuration;
 using ChatServer;
 using Xunit;
 
@@ -16,8 +19,11 @@ namespace talvoLin.Tests
     {
         public ChatServerFixture()
         {
+            // The base address is the one under which the program's config puts OperatorService.
+            ClientSection client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
+            Uri uriOperatorService = client.Endpoints.Cast<ChannelEndpointElement>().First(ep => ep.Contract == "OperatorService.IOperatorService").Address;
             Host = new ChatServerHost();
-            Host.Start("http://127.0.0.1:8731/", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
+            Host.Start(new Uri(uriOperatorService, ".").ToString(), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
         }
 
         public ChatServerHost Host { get; private set; }
