@@ -27,6 +27,8 @@ namespace talvoLin
         private void Application_Exit(object sender, ExitEventArgs e)
         {
             m_bApplicationIsClosing = true;
+            // Keeps the user settings that the Sounds panel and the Timeout window changed.
+            talvoLin.Properties.Settings.Default.Save();
         }
 
         private void Application_SessionEnding(object sender, SessionEndingCancelEventArgs e)

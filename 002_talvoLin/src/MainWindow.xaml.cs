@@ -389,6 +389,7 @@ namespace talvoLin
         private void StopGetVisitorsMessagesTimer()
         {
             dispatcherGetVisitorsMessagesTimer.Stop();
+            dispatcherGetVisitorsMessagesTimer_11.Stop();
             dispatcherTimerUpdateActivity.Stop();
         }
 
@@ -714,6 +715,8 @@ namespace talvoLin
 
         private void SetOnLine()
         {
+            operatorOnline.Visibility = System.Windows.Visibility.Visible;
+            operatorOffline.Visibility = System.Windows.Visibility.Collapsed;
             appGeneralInfo.IsOnLine = true;
             operatorService.setOnline(appGeneralInfo.OpGuid);
             ShowStats(bShow: true);
