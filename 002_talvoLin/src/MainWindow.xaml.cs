@@ -104,9 +104,9 @@ namespace talvoLin
 
         private void chatRooms_chatLoaded(string strVisitorUID)
         {
-            // The details panel's Room details show the loaded chat's visitor from the last queue.
-            if (m_newVisitorList != null)
-                controlDetails.setCurrentVisitorInRoomDetails(m_newVisitorList.Find(v => v.UID == strVisitorUID));
+            // The details panel's Room details show the visitor that the loaded chat holds; only
+            // the selected tab's chat is ever loaded.
+            controlDetails.setCurrentVisitorInRoomDetails(((talvoLin.controls.ChatControl)chatRooms.CurrentTab.Content).ActiveVisitor);
             // Selects the loaded chat's visitor in the last fetched list, or clears the selection
             // when the visitor is not in it.
             if (m_lstDetails == null) return;

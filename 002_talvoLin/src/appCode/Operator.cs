@@ -178,9 +178,11 @@ namespace talvoLin.appCode
                     Name = _name,
                     Password = _password
                 };
-                // Failures are swallowed, and this object's own Name and Password stay unchanged
-                // either way.
+                // Failures are swallowed; this object takes the new Name and Password only once
+                // the server took them.
                 obj.updateDetails(opDetails);
+                this.Name = _name;
+                this.Password = _password;
             }
             catch (Exception) { }
         }

@@ -229,7 +229,7 @@ namespace talvoLin.appCode
                             var uri = t.Substring(t.IndexOf("url=") + 4);
                             var h = new Hyperlink(new Run(uri));
 
-                            h.NavigateUri = new Uri(uri);
+                            h.NavigateUri = new UriBuilder(uri).Uri;
                             h.RequestNavigate += navHandler;
 
                             h.FlowDirection = System.Windows.FlowDirection.LeftToRight;
@@ -379,7 +379,7 @@ namespace talvoLin.appCode
                             var uri = t.Substring(t.IndexOf("url=") + 4);
 
                             var h = new Hyperlink(new Run(uri));
-                            h.NavigateUri = new Uri(uri);
+                            h.NavigateUri = new UriBuilder(uri).Uri;
                             h.RequestNavigate += navHandler;
 
                             paragraph.Inlines.Add(h);

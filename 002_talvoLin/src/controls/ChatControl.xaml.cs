@@ -84,6 +84,11 @@ namespace talvoLin.controls
             }
         }
 
+        public Visitor ActiveVisitor
+        {
+            get { return m_chatRoom.CurrentVisitor; }
+        }
+
         public string ActiveVisitorUID
         {
             get { return m_chatRoom.CurrentVisitor.UID; }

@@ -20,6 +20,7 @@ namespace talvoLin.controls
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
             txtName.Text = PanelGeneralInfo.CurrentOperator.Name;
+            txtPassword.Password = PanelGeneralInfo.CurrentOperator.Password;
         }
 
         /// <summary>
