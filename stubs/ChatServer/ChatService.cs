@@ -1,6 +1,6 @@
 // A stand-in for the product's own chat server, which can't be had: the three services' operations
 // that talvoLin calls, over in-memory state loaded from the seed file, and the website side's calls
-// (a visitor asks for a chat, a visitor writes) as public methods for tests.
+// (a visitor asks for a chat, writes, leaves) as public methods for tests and the console.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -67,6 +67,7 @@ namespace ChatServer
         private List<Op.Message> m_lstMessages = new List<Op.Message>();
         private List<Op.OperatorToOperatorMessage> m_lstOperatorMessages = new List<Op.OperatorToOperatorMessage>();
         private List<Guid> m_lstStoppedConversations = new List<Guid>();
+        private int m_iLastOperatorMessageID = 0;
         private List<string> m_lstCannedResponses = new List<string>();
         #endregion Members
 
@@ -139,7 +140,7 @@ namespace ChatServer
         [MethodImpl(MethodImplOptions.Synchronized)]
         public void QueueVisitor(int iVisitorID, int iDepartmentID, int iOperatorID)
         {
-            VisitorRecord visitor = m_lstVisitors.First(v => v.ID == iVisitorID);
+            VisitorRecord visitor = WebsiteVisitor(iVisitorID);
             visitor.IsActive = true;
             visitor.InQueue = true;
             visitor.QueueDepartmentID = iDepartmentID;
@@ -152,8 +153,31 @@ namespace ChatServer
         [MethodImpl(MethodImplOptions.Synchronized)]
         public void AddVisitorMessage(int iVisitorID, string strBody)
         {
-            VisitorRecord visitor = m_lstVisitors.First(v => v.ID == iVisitorID);
-            AddMessage(CurrentRoom(visitor).UID, visitor.Name, "visitor", strBody, true, true);
+            VisitorRecord visitor = WebsiteVisitor(iVisitorID);
+            RoomRecord room = CurrentRoom(visitor);
+            if (room == null)
+                throw new ArgumentException(string.Format("visitor {0} has no room to write in", iVisitorID));
+            AddMessage(room.UID, visitor.Name, "visitor", strBody, true, true);
+        }
+
+        /// <summary>
+        /// A visitor leaves, as visitorLeaveChat does.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public void VisitorLeaves(int iVisitorID)
+        {
+            visitorLeaveChat(WebsiteVisitor(iVisitorID).ID);
+        }
+
+        /// <summary>
+        /// The visitor with this ID; an unknown ID is refused.
+        /// </summary>
+        private VisitorRecord WebsiteVisitor(int iVisitorID)
+        {
+            VisitorRecord visitor = m_lstVisitors.FirstOrDefault(v => v.ID == iVisitorID);
+            if (visitor == null)
+                throw new ArgumentException(string.Format("no visitor {0}", iVisitorID));
+            return visitor;
         }
         #endregion Website side
 
@@ -413,11 +437,14 @@ namespace ChatServer
 
         /// <summary>
         /// Accepting a call: the visitor's room, new if he has none (see HandRoom for a room held
-        /// by another operator).
+        /// by another operator). An admin view gets the visitor's last room, closed or not, and
+        /// never a new one.
         /// </summary>
         [MethodImpl(MethodImplOptions.Synchronized)]
         public Op.Room GetNewRoom(string strVisitorUID, Guid operatorGuid, bool bIsAdmin)
         {
+            if (bIsAdmin)
+                return HandRoom(m_lstRooms.LastOrDefault(r => r.Visitor.UID == strVisitorUID), operatorGuid, true);
             return TakeCall(strVisitorUID, operatorGuid, bIsAdmin);
         }
 
@@ -624,7 +651,7 @@ namespace ChatServer
         {
             if (!message.isSystemMsg && m_lstStoppedConversations.Contains(message.ConversationUID))
                 return -1;
-            message.MessageID = m_lstOperatorMessages.Count + 1;
+            message.MessageID = ++m_iLastOperatorMessageID;
             m_lstOperatorMessages.Add(message);
             return message.MessageID;
         }
@@ -638,13 +665,18 @@ namespace ChatServer
             return m_lstOperatorMessages.Where(m => m.ReceiverUID == operatorGuid && m.MessageID > iLastMessageID).ToArray();
         }
 
+        /// <summary>
+        /// Stops the conversation and drops the lines it has so far, so a later sign-in does not
+        /// replay it; a system line sent after the stop (the closing side's notice) still goes
+        /// through.
+        /// </summary>
         /// <returns>the count of the conversation's lines</returns>
         [MethodImpl(MethodImplOptions.Synchronized)]
         public int stopOperatorsConversation(Guid conversationGuid)
         {
             if (!m_lstStoppedConversations.Contains(conversationGuid))
                 m_lstStoppedConversations.Add(conversationGuid);
-            return m_lstOperatorMessages.Count(m => m.ConversationUID == conversationGuid);
+            return m_lstOperatorMessages.RemoveAll(m => m.ConversationUID == conversationGuid);
         }
 
         public string getLastVersion()
