@@ -1,4 +1,5 @@
-// A stand-in for the product's own chat server, which can't be had: hosts its three services.
+// A stand-in for the product's own chat server, which can't be had: hosts its three services, and
+// the stand-ins of the map's three retired public services.
 using System;
 using System.ServiceModel;
 
@@ -6,11 +7,13 @@ namespace ChatServer
 {
     /// <summary>
     /// Hosts OperatorService, CustomerService and mainService over basicHttpBinding at the base
-    /// address, all three on one ChatService loaded from the seed file.
+    /// address, all three on one ChatService loaded from the seed file, and beside them the GeoIP,
+    /// geocode and imagery services on one MapService.
     /// </summary>
     public class ChatServerHost : IDisposable
     {
         private ServiceHost m_serviceHost = null;
+        private ServiceHost m_mapHost = null;
 
         /// <summary>
         /// Gets the services' state, where tests act as the website side
@@ -27,12 +30,20 @@ namespace ChatServer
             m_serviceHost.AddServiceEndpoint(typeof(ICustomerService), new BasicHttpBinding(), "CustomerService");
             m_serviceHost.AddServiceEndpoint(typeof(ImainService), new BasicHttpBinding(), "mainService");
             m_serviceHost.Open();
+            // No base address of its own, so the two hosts don't both claim the base address's page.
+            m_mapHost = new ServiceHost(new MapService(strSeedFile));
+            m_mapHost.AddServiceEndpoint(typeof(IGeoIPService), new BasicHttpBinding(), strBaseAddress + "GeoIPService");
+            m_mapHost.AddServiceEndpoint(typeof(IGeocodeService), new BasicHttpBinding(), strBaseAddress + "GeocodeService");
+            m_mapHost.AddServiceEndpoint(typeof(IImageryService), new BasicHttpBinding(), strBaseAddress + "ImageryService");
+            m_mapHost.Open();
         }
 
         public void Dispose()
         {
             if (m_serviceHost != null)
                 m_serviceHost.Close();
+            if (m_mapHost != null)
+                m_mapHost.Close();
         }
     }
 }
