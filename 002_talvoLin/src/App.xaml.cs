@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Windows;
 using System.Windows.Navigation;
 
@@ -41,12 +40,7 @@ namespace talvoLin
         /// </summary>
         public static void Navigate(RequestNavigateEventArgs e)
         {
-            var uri = e.Uri;
-            if (uri != null && uri.IsAbsoluteUri &&
-                (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
-            {
-                Process.Start(new ProcessStartInfo(uri.AbsoluteUri));
-            }
+            appCode.ChatRoom.navHandler(null, e);
         }
     }
 }

@@ -524,7 +524,7 @@ namespace talvoLin.appCode
         /// Opens only absolute http or https addresses in the default handler. Any other scheme is
         /// ignored.
         /// </summary>
-        private static void navHandler(object sender, System.Windows.Navigation.RequestNavigateEventArgs e)
+        internal static void navHandler(object sender, System.Windows.Navigation.RequestNavigateEventArgs e)
         {
             var uri = e.Uri;
             if (uri != null && uri.IsAbsoluteUri &&
