@@ -76,12 +76,9 @@ namespace talvoLin.controls
 
                         BingMapImageryService.Location loc = new BingMapImageryService.Location();
 
-                        // Returns from the whole method, not just this address: later addresses
-                        // are never looked up and the blank-pin fill below is skipped, leaving
-                        // null slots.
                         if (response.Results.Length == 0 || response.Results[0].Locations.Length == 0)
                         {
-                            return;
+                            continue;
                         }
 
                         // The coordinates are copied on the UI thread and Invoke blocks until that
