@@ -219,7 +219,7 @@ namespace talvoLin.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://updates.example/controlpanel/Update.exe")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://updates.example/controlpanel/Update.exe")]
         public string UpdateFileUrl {
             get {
                 return ((string)(this["UpdateFileUrl"]));
