@@ -9,7 +9,7 @@ namespace talvoLin.appCode
     { 
         public static string CompressString(string text)
         {
-            byte[] buffer = Encoding.ASCII.GetBytes(text);
+            byte[] buffer = Encoding.UTF8.GetBytes(text);
             MemoryStream ms = new MemoryStream();
             using (GZipStream zip = new GZipStream(ms, CompressionMode.Compress, true))
             {
@@ -42,7 +42,7 @@ namespace talvoLin.appCode
                     zip.Read(buffer, 0, buffer.Length);
                 }
 
-                return Encoding.ASCII.GetString(buffer);
+                return Encoding.UTF8.GetString(buffer);
             }
         }
     }
