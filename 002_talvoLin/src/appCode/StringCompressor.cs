@@ -39,7 +39,11 @@ namespace talvoLin.appCode
                 ms.Position = 0;
                 using (GZipStream zip = new GZipStream(ms, CompressionMode.Decompress))
                 {
-                    zip.Read(buffer, 0, buffer.Length);
+                    // One Read may give fewer bytes than asked, so it is repeated until the
+                    // buffer is full or the stream ends.
+                    int iRead, iTotal = 0;
+                    while (iTotal < buffer.Length && (iRead = zip.Read(buffer, iTotal, buffer.Length - iTotal)) > 0)
+                        iTotal += iRead;
                 }
 
                 return Encoding.UTF8.GetString(buffer);
