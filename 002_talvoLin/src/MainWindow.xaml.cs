@@ -1267,9 +1267,14 @@ namespace talvoLin
             if (InInactivityMinute > nActivityTimeOut )
             {
                 appCode.Logger.AddWarning(msg);
-                // ShowDialog blocks this handler until the logout dialog closes.
+                // ShowDialog blocks this handler until the logout dialog closes. The activity timer
+                // would go on ticking in its modal loop, so it waits until then, and starts again
+                // only if the operator is still signed in.
                 LogoutWindow win = new LogoutWindow();
+                dispatcherTimerUpdateActivity.Stop();
                 win.ShowDialog();
+                if (this.IsEnabled)
+                    dispatcherTimerUpdateActivity.Start();
             }
         }
         #endregion
