@@ -601,13 +601,15 @@ namespace talvoLin
             Logout();
             this.IsEnabled = false;
 
-            // These loops block the UI thread in 200 ms steps until both workers finish.
+            // These loops wait in 200 ms steps until both workers finish. Each step runs on the
+            // dispatcher after what is queued before it, so a worker's completion, which clears
+            // IsBusy on this thread, and its Dispatcher calls get through.
             bool bGetNewVersionIsBusy = bw_getNewVersion.IsBusy;
             bool bGetUpdatesIsBusy = bw_getUpdates.IsBusy;
             while (bw_getNewVersion.IsBusy)
-                Thread.Sleep(200);
+                Dispatcher.Invoke(DispatcherPriority.Background, new Action(() => Thread.Sleep(200)));
             while (bw_getUpdates.IsBusy)
-                Thread.Sleep(200);
+                Dispatcher.Invoke(DispatcherPriority.Background, new Action(() => Thread.Sleep(200)));
 
             // Leaves the chat view selected for the next login.
             chatsTab.IsSelected = true;
