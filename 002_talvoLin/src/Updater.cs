@@ -100,6 +100,7 @@ namespace talvoLin
             else
             {
                 Message = ex.Message;
+                MessageBox.Show(Message, "Update");
             }
         }
         #endregion
