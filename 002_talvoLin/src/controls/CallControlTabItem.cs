@@ -304,11 +304,9 @@ namespace talvoLin.controls
             {
                 try
                 {
-					// The header border is built once; later calls leave it alone and only show a
-					// message box.
+					// The header border is built once; later calls leave it alone.
 					if (this.m_borderHeader != null)
 					{
-						System.Windows.MessageBox.Show("m_borderHeader != null");
 						return;
 					}
 
@@ -404,6 +402,7 @@ namespace talvoLin.controls
             ((MainWindow)(System.Windows.Application.Current.MainWindow)).HidePopup();
             
             Room newRoom = null;
+            OperatorServiceClient operatorServiceClient = null;
             try
             {
                 if (this.m_VisitorDetails == null)
@@ -419,16 +418,19 @@ namespace talvoLin.controls
                 }
                
                 Logger.AddInfo(string.Format("Try to get new room visitorID = {0}, operatorUID = {1}", m_VisitorDetails.UID, m_curOperator.OpGuid));
-                OperatorServiceClient operatorServiceClient = new OperatorServiceClient();
+                operatorServiceClient = new OperatorServiceClient();
                 newRoom = operatorServiceClient.GetNewRoom(m_VisitorDetails.UID, m_curOperator.OpGuid, m_bReadOnly);
                 if (newRoom != null)
                 {
                     operatorServiceClient.RoomOpen(newRoom.uid);
                 }
+                operatorServiceClient.Close();
 
             }
             catch (Exception ex)
             {
+                if (operatorServiceClient != null)
+                    operatorServiceClient.Abort();
                 Logger.AddError(string.Format("Failed to get new room. Exception: {0}", ex.Message));
                 // On a service error the tab stays in WaitingForAccept, so the operator can try
                 // again.
@@ -522,13 +524,13 @@ namespace talvoLin.controls
             }
 
             // A new message reopens the chat for writing even if it was made read-only after the
-            // visitor left.
+            // visitor left, unless the tab was built read-only.
             if (m_CallsControl != null)
             {
                 m_CallsControl.Status = CallsControl.enStatus.NewMessageArrived;
                 ChatControl chatControl = this.Content as ChatControl;
                 if (chatControl != null)
-                    chatControl.ReadOnly = false;
+                    chatControl.ReadOnly = m_bReadOnly;
             }
 
         }
@@ -540,37 +542,43 @@ namespace talvoLin.controls
         private Room getRoomByVisitorUID(string strVisitorUID)
         {
             Room currentRoom = null;
+            OperatorServiceClient operatorServiceClient = null;
             try
             {
-                OperatorServiceClient operatorServiceClient = new OperatorServiceClient();
+                operatorServiceClient = new OperatorServiceClient();
                 currentRoom = operatorServiceClient.getRoomByVisitorUID(strVisitorUID);
+                operatorServiceClient.Close();
                 
             }
-            catch { }
+            catch { if (operatorServiceClient != null) operatorServiceClient.Abort(); }
             return currentRoom;
         }
 
         private Room getRoom(Guid operatorGuid, string strVisitorUID, Guid roomGuid)
         {
             Room currentRoom = null;
+            OperatorServiceClient operatorServiceClient = null;
             try
             {
-                OperatorServiceClient operatorServiceClient = new OperatorServiceClient();
+                operatorServiceClient = new OperatorServiceClient();
                 currentRoom = operatorServiceClient.getRoom(operatorGuid, strVisitorUID, roomGuid);
+                operatorServiceClient.Close();
             }
-            catch { }
+            catch { if (operatorServiceClient != null) operatorServiceClient.Abort(); }
             return currentRoom;
         }
 
         private Room respondToCall(Guid operatorGuid, string strVisitorUID)
         {
             Room currentRoom = null;
+            OperatorServiceClient operatorServiceClient = null;
             try
             {
-                OperatorServiceClient operatorServiceClient = new OperatorServiceClient();
+                operatorServiceClient = new OperatorServiceClient();
                 currentRoom = operatorServiceClient.respondToCall(operatorGuid, strVisitorUID);
+                operatorServiceClient.Close();
 
-            }catch{}
+            }catch{ if (operatorServiceClient != null) operatorServiceClient.Abort(); }
             return currentRoom;
         }
         
@@ -636,8 +644,9 @@ namespace talvoLin.controls
             try
             {
                 strInvitedOperatorUID = operatorClient.IsOperatorInvitedToChatRoom(chatRoomGuid, strInvitationMsg);
+                operatorClient.Close();
             }
-            catch { }
+            catch { operatorClient.Abort(); }
             return strInvitedOperatorUID;
         }
 

@@ -137,7 +137,7 @@ namespace talvoLin.controls
             int i = iCountVisibleTabs();
             if (i == 0)
             {
-                chatTabs.Visibility = Visibility.Visible;
+                chatTabs.Visibility = Visibility.Hidden;
             }
 
             // This works because the XAML sets Canvas.Left="0". Without it GetLeft returns NaN and
@@ -280,6 +280,13 @@ namespace talvoLin.controls
                 {
                 }
             }
+
+            // A room that failed above may have faulted the channel, and Close throws on a
+            // faulted one.
+            if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                client.Abort();
+            else
+                client.Close();
         }
 
         /// <summary>
@@ -290,6 +297,7 @@ namespace talvoLin.controls
             // delete from the queue.
             OperatorServiceClient client = new OperatorServiceClient();
             client.deleteVisitorFromQueue(strVisitorUid);
+            client.Close();
 
             PanelGeneralInfo.addPanelEvent(4, "");
 
@@ -499,7 +507,8 @@ namespace talvoLin.controls
         }
 
         /// <summary>
-        /// Each tab closes its chat before all tabs and sessions are dropped.
+        /// Each tab closes its chat before all tabs and sessions are dropped; the marker and the
+        /// tab strip are then reset as RemoveTab leaves them when the last tab goes.
         /// </summary>
         public void closeAllChats(string strUserOutOfChat)
         {
@@ -510,6 +519,11 @@ namespace talvoLin.controls
 
             chatTabs.Items.Clear();
             m_dictVisitorsSessions.Clear();
+
+            Canvas.SetLeft(imgTop, 0);
+            imgTopDist.Width = 0;
+            imgTop.Visibility = Visibility.Collapsed;
+            chatTabs.Visibility = Visibility.Hidden;
         }
 
 
