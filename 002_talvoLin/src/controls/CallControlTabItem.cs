@@ -304,9 +304,11 @@ namespace talvoLin.controls
             {
                 try
                 {
-					// The header border is built once; later calls leave it alone.
+					// The header border is built once; later calls leave it alone and only write a
+					// debug trace.
 					if (this.m_borderHeader != null)
 					{
+						System.Diagnostics.Debug.WriteLine("m_borderHeader != null");
 						return;
 					}
 
