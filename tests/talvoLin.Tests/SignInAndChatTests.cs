@@ -53,6 +53,9 @@ namespace talvoLin.Tests
 
             localData.saveLogInDetails("anna", "anna123");
             Assert.Equal(":anna:anna123:", new LocalData(strName).readLogInDetails());
+
+            localData.saveLogInDetails("anna", "my pass");
+            Assert.Equal(":anna:my pass:", new LocalData(strName).readLogInDetails());
             localData.deleteFile(localData.LogInFilePath);
         }
 

@@ -29,7 +29,9 @@ namespace talvoLin.appCode {
 
         private void createEncryptionTable()
         {
-            for (int i = 33; i < 128; i++)
+            // Every character up to 160, space included, shifts to a byte other than the zero
+            // that ends the text; 33 to 127 keep the bytes they always had.
+            for (int i = 1; i < 161; i++)
             {
                 encryptChar[i] = Convert.ToByte(i + 95);
             }
