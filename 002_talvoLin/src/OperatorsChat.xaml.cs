@@ -115,7 +115,10 @@ namespace talvoLin
         {
             Stopped = true;
             this.Dispatcher.Invoke(new StopWaitingDelegate(StopWaiting), null);
-            m_winChats.Remove(ConversationGuid);
+            lock (m_winChats)
+            {
+                m_winChats.Remove(ConversationGuid);
+            }
             talvoLin.OperatorService.OperatorServiceClient objOpSC = new talvoLin.OperatorService.OperatorServiceClient();
             objOpSC.stopOperatorsConversation(this.ConversationGuid);
         }
@@ -132,7 +135,8 @@ namespace talvoLin
         static DispatcherTimer dispatcherTimerConversationStopped = new DispatcherTimer();
         
         /// <summary>
-        /// Starts signalled. CreateWindow sets it once a new window is registered.
+        /// Starts signalled. The poller's CreateOperatorsChatWindow resets it, and CreateWindow
+        /// sets it once the new window is registered.
         /// </summary>
         public static AutoResetEvent autoEvent = new AutoResetEvent(true);
 
@@ -150,6 +154,7 @@ namespace talvoLin
             }
             else
             {
+                talvoLin.OperatorService.OperatorServiceClient objSC2 = null;
                 try
                 {
                     appCode.ServicesClass objSC = new appCode.ServicesClass();
@@ -164,19 +169,21 @@ namespace talvoLin
                     // fetch.
                     int iLastTimestamp = curOp.LastMessageFromOperators;
 
-                    talvoLin.OperatorService.OperatorServiceClient objSC2 = new talvoLin.OperatorService.OperatorServiceClient();
+                    objSC2 = new talvoLin.OperatorService.OperatorServiceClient();
 
                     List<talvoLin.OperatorService.OperatorToOperatorMessage> lstMessages =
                         objSC2.GetMessagesFromOperators(guidOp, iLastTimestamp).ToList();
+                    objSC2.Close();
 
                     OpenOperatorsChatWindows(guidOp, lstMessages);
                 }
                 catch (System.ServiceModel.ProtocolException)
                 {
+                    if (objSC2 != null) objSC2.Abort();
                 }
                 catch (Exception)
                 {
-
+                    if (objSC2 != null) objSC2.Abort();
                 }
             }
 
@@ -205,10 +212,11 @@ namespace talvoLin
                 Guid guidSender = msg.SenderUID;
                 Guid conversationGuid = msg.ConversationUID;
 
-                // new TimeSpan(100) is 100 ticks, 10 microseconds, so this barely blocks. A
-                // successful wait resets the event. The result is only logged.
-                if (autoEvent.WaitOne(new TimeSpan(100), false))
+                // Waits up to five seconds for a window opened by an earlier message to register.
+                // A successful wait resets the event, so it is set again at once.
+                if (autoEvent.WaitOne(new TimeSpan(0, 0, 5), false))
                 {
+                    autoEvent.Set();
                     Console.WriteLine("Work method signaled.");
                 }
 
@@ -222,7 +230,7 @@ namespace talvoLin
                         if (Chat.Stopped)
                         {
 
-                            return;
+                            continue;
                         }
 
                         Color color = Colors.Green;
@@ -245,7 +253,7 @@ namespace talvoLin
                         // Assigned, not just set true, so an ordinary message leaves it false.
                         // Once true, KeyUp refuses to send.
                         Chat.Stopped = bClosed;
-                        return;
+                        continue;
                     }
                     else
                     {
@@ -256,7 +264,7 @@ namespace talvoLin
                         {
                             if (msg.Body.Contains("<Closed>"))
                             {
-                                return;
+                                continue;
                             }
                         }
                         // Any other first message, including the "New invintation" system message
@@ -269,7 +277,8 @@ namespace talvoLin
         }
 
         /// <summary>
-        /// Each call attaches another handler to the shared static timer, which runs at 5 seconds.
+        /// Each call attaches another handler to the shared static timer, which runs at 5 seconds;
+        /// the handler detaches itself on its first tick.
         /// </summary>
         public void StartStoppingDelay()
         {
@@ -285,6 +294,7 @@ namespace talvoLin
 
         void dispatcherTimerConversationStopped_Tick(object sender, EventArgs e)
         {
+            dispatcherTimerConversationStopped.Tick -= new EventHandler(dispatcherTimerConversationStopped_Tick);
         }
         #endregion
 
@@ -360,7 +370,7 @@ namespace talvoLin
 
                 // Signalled only after registration, so the poller can find the window.
                 autoEvent.Set();
-                m_ChatWindow.AddMessage(m_strBody, Colors.Red);
+                if (!string.IsNullOrEmpty(m_strBody)) m_ChatWindow.AddMessage(m_strBody, Colors.Red);
                 // ShowDialog runs this worker thread's message loop until the window closes, and
                 // the thread then ends.
                 m_ChatWindow.ShowDialog();
@@ -427,6 +437,7 @@ namespace talvoLin
             ThreadStart start = new ThreadStart(cwc.CreateWindow);
             Thread WorkerThread = new Thread(start);
             WorkerThread.SetApartmentState(ApartmentState.STA);
+            autoEvent.Reset();
             WorkerThread.Start();
             return null;
         }
@@ -437,11 +448,14 @@ namespace talvoLin
         /// </summary>
         public static bool isAlreadyOnChat(Guid companionOperatorGuid)
         {
-            foreach (OperatorsChat _OperatorsChat in m_winChats.Values)
+            lock (m_winChats)
             {
-                if (_OperatorsChat.CompanionOperatorGuid == companionOperatorGuid)
+                foreach (OperatorsChat _OperatorsChat in m_winChats.Values)
                 {
-                    return true;
+                    if (_OperatorsChat.CompanionOperatorGuid == companionOperatorGuid)
+                    {
+                        return true;
+                    }
                 }
             }
             return false;
@@ -486,6 +500,7 @@ namespace talvoLin
             systemMsg.isSystemMsg = bIsSystemMessage;
 
             objOSC.addMessageToOperator(systemMsg);
+            objOSC.Close();
         }
 
 
