@@ -115,10 +115,10 @@ namespace talvoLin
         {
             Stopped = true;
             this.Dispatcher.Invoke(new StopWaitingDelegate(StopWaiting), null);
-            lock (m_winChats)
-            {
-                m_winChats.Remove(ConversationGuid);
-            }
+            // This runs on the window's own thread, while the poller keeps the lock as it waits on a
+            // window's thread: the entry is removed on the main thread, where the poller runs,
+            // under the same lock.
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => { lock (m_winChats) { m_winChats.Remove(ConversationGuid); } }));
             talvoLin.OperatorService.OperatorServiceClient objOpSC = new talvoLin.OperatorService.OperatorServiceClient();
             objOpSC.stopOperatorsConversation(this.ConversationGuid);
         }
@@ -213,12 +213,12 @@ namespace talvoLin
                 Guid conversationGuid = msg.ConversationUID;
 
                 // Waits up to five seconds for a window opened by an earlier message to register.
-                // A successful wait resets the event, so it is set again at once.
+                // A wait resets the event, so it is set again after it, whatever its result.
                 if (autoEvent.WaitOne(new TimeSpan(0, 0, 5), false))
                 {
-                    autoEvent.Set();
                     Console.WriteLine("Work method signaled.");
                 }
+                autoEvent.Set();
 
                 lock (m_winChats)
                 {
@@ -277,8 +277,7 @@ namespace talvoLin
         }
 
         /// <summary>
-        /// Each call attaches another handler to the shared static timer, which runs at 5 seconds;
-        /// the handler detaches itself on its first tick.
+        /// Each call attaches another handler to the shared static timer, which runs at 5 seconds.
         /// </summary>
         public void StartStoppingDelay()
         {
@@ -294,7 +293,6 @@ namespace talvoLin
 
         void dispatcherTimerConversationStopped_Tick(object sender, EventArgs e)
         {
-            dispatcherTimerConversationStopped.Tick -= new EventHandler(dispatcherTimerConversationStopped_Tick);
         }
         #endregion
 
@@ -370,7 +368,8 @@ namespace talvoLin
 
                 // Signalled only after registration, so the poller can find the window.
                 autoEvent.Set();
-                if (!string.IsNullOrEmpty(m_strBody)) m_ChatWindow.AddMessage(m_strBody, Colors.Red);
+                if (!string.IsNullOrEmpty(m_strBody))
+                    m_ChatWindow.AddMessage(m_strBody, Colors.Red);
                 // ShowDialog runs this worker thread's message loop until the window closes, and
                 // the thread then ends.
                 m_ChatWindow.ShowDialog();
