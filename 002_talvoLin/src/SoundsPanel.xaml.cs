@@ -118,7 +118,7 @@ namespace talvoLin
             sm_spNewMessage.Position = span1;
         }
 
-        public static void PlayOperatorAwake()
+        public static async void PlayOperatorAwake()
         {
             TimeSpan span1 = new TimeSpan(0);
             if (sm_spOperatorAwake == null)
@@ -127,7 +127,8 @@ namespace talvoLin
             }
             sm_spOperatorAwake.Play();
             sm_spOperatorAwake.Position = span1;
-            System.Threading.Thread.Sleep(2400);
+            // The pause before the second beep is awaited, so the UI thread is not blocked.
+            await System.Threading.Tasks.Task.Delay(2400);
             sm_spOperatorAwake.Play();
             sm_spOperatorAwake.Position = span1;
         }

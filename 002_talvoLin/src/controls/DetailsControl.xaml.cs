@@ -167,14 +167,14 @@ namespace talvoLin.controls
                                 new Action(() =>
                                     {
                                         this.listViewVisitors.ItemsSource = this.visitorStats;
-                                        this.listViewVisitors.SelectedIndex = 4;
+                                        this.listViewVisitors.SelectedIndex = -1;
                                     }));
                             this.VisitorsCount = this.visitorStats.Count.ToString();
                             mainWin.appGeneralInfo.OnlineVisitors = this.VisitorsCount;
                         }
                         catch (Exception ex1)
                         {
-                            string message = ex1.Message;
+                            Logger.AddError(string.Format("Failed to get visitors details. Exception: {0}", ex1.Message));
                         }
                     };
                 try
@@ -193,6 +193,7 @@ namespace talvoLin.controls
                 }
                 catch (Exception ex2)
                 {
+                    MessageBox.Show("Error on loding visitors details", "Error", MessageBoxButton.OK);
                 }
             }
             catch (Exception)
@@ -222,7 +223,7 @@ namespace talvoLin.controls
                         }
                         catch (Exception ex1)
                         {
-                            string message = ex1.Message;
+                            Logger.AddError(string.Format("Failed to get visitors details. Exception: {0}", ex1.Message));
                         }
                     };
                     try
@@ -241,6 +242,7 @@ namespace talvoLin.controls
                     }
                     catch (Exception ex2)
                     {
+                        Logger.AddError(string.Format("Failed to request visitors details. Exception: {0}", ex2.Message));
                     }
                 }
                 catch (Exception)
@@ -336,6 +338,9 @@ namespace talvoLin.controls
         /// </param>
         private void MenuDetails_Click(object sender, RoutedEventArgs e)
         {
+            if (this.listViewVisitors.SelectedItem == null)
+                return;
+
             VisitorDetailWindow visitorWin = ((MainWindow)Application.Current.MainWindow).visitorDetailsWin;
             if (visitorWin == null)
             {
@@ -411,6 +416,7 @@ namespace talvoLin.controls
         private void UserControl_Unloaded(object sender, RoutedEventArgs e)
         {
             this.dispatcherTimerVDetails.Stop();
+            this.dispatcherTimerVDetails2.Stop();
         }
 
         /// <summary>
@@ -565,6 +571,7 @@ namespace talvoLin.controls
 
                  OperatorServiceClient opClient = new OperatorServiceClient();
                  Guid guidOperatorOnline = opClient.getOperatorGuid(iOperatorID);
+                 opClient.Close();
                  
                  if (OperatorsChat.isAlreadyOnChat(guidOperatorOnline))
                  return;
@@ -662,6 +669,8 @@ namespace talvoLin.controls
             msg.isSystemMsg = true;
             OperatorServiceClient oClient = new OperatorServiceClient();
             oClient.addMessageToOperator(msg);
+            oClient.Close();
+            opClient.Close();
         }
 
         private Guid StartNewConversation(Guid curOperatorGuid, Guid companionOperatorGuid)

@@ -70,6 +70,7 @@ namespace talvoLin.controls
                         // A lookup that fails for one address is swallowed by the catch below, so
                         // that visitor gets no pin and the loop moves on.
                         GeoIP geo = client.GetGeoIP(ip);
+                        client.Close();
 
                         GeocodeResponse response;
                         response = GeocodeAddressGeocodeResponse(geo.CountryName);
@@ -143,6 +144,7 @@ namespace talvoLin.controls
             MapUriResponse mapUriResponse = new MapUriResponse();
             ImageryServiceClient ImageryClient = new ImageryServiceClient("BasicHttpBinding_IImageryService");
             mapUriResponse = ImageryClient.GetMapUri(mapUriRequest);
+            ImageryClient.Close();
 
             // The Image and imgGrid belong to the UI thread, so the result is applied there; the
             // bitmap loads straight from the returned URI.
@@ -182,6 +184,7 @@ namespace talvoLin.controls
             GeocodeResponse response = new GeocodeResponse();
 
             response = geocodeService.Geocode(request);
+            geocodeService.Close();
             return response;
         }
 
@@ -210,7 +213,7 @@ namespace talvoLin.controls
 
         private void bw_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Any failure ends the whole run quietly, with no image shown and nothing reported.
+            // Any failure ends the whole run with no image shown; the error is written to the log.
             try
             {
                 getPushPinList();
@@ -218,7 +221,7 @@ namespace talvoLin.controls
             }
             catch (Exception ex)
             {
-                string s = ex.Message;
+                appCode.Logger.AddError(string.Format("Failed to load the visitors map. Exception: {0}", ex.Message));
 
             }
         }

@@ -74,7 +74,8 @@ namespace talvoLin.controls
                         }
                         catch (Exception ex)
                         {
-                            throw new Exception("Error on loding operator details", ex);
+                            // This runs on a worker thread, where a throw would end the application.
+                            Logger.AddError(string.Format("Error on loding operator details. Exception: {0}", ex.Message));
                         }
                     };
                     try

@@ -130,6 +130,7 @@ namespace talvoLin.controls
 
                 MainWindow mwTicket = (MainWindow)(Application.Current.MainWindow);
                 ImainServiceClient ms = mwTicket.mainService;
+                int iRequestedVisitorID = CurVisitorID;
 
                 List<visitorNevigationHistory> visitorStats = new List<visitorNevigationHistory>();
                 try
@@ -145,7 +146,8 @@ namespace talvoLin.controls
                             visitorStats = ms.EndgetVistorNevigationHistory(result).ToList<visitorNevigationHistory>();
                             this.Dispatcher.Invoke(new Action(() =>
                             {
-                                fullDetailsList.ItemsSource = visitorStats;
+                                if (iRequestedVisitorID == CurVisitorID)
+                                    fullDetailsList.ItemsSource = visitorStats;
                             }));
                         }
                         catch (Exception) { }
@@ -156,8 +158,8 @@ namespace talvoLin.controls
                     try
                     {
                         // The visitor id is read when the request starts; a reply that arrives
-                        // after the id has changed still replaces the list.
-                        ms.BegingetVistorNevigationHistory(CurVisitorID, asynccallback, ms);
+                        // after the id has changed is dropped, so the list stays the new visitor's.
+                        ms.BegingetVistorNevigationHistory(iRequestedVisitorID, asynccallback, ms);
                     }
                     catch (Exception) { }
                 }

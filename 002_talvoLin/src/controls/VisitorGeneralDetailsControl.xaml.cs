@@ -124,6 +124,7 @@ namespace talvoLin.controls
         {
             ImainServiceClient MainService = new ImainServiceClient();
             m_VisitorDetails = MainService.getVistorFullDetails(iVisitorID);
+            MainService.Close();
 
             // Each name must match a bound property exactly, or that field keeps showing its old
             // value.

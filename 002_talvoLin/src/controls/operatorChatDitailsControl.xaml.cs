@@ -69,6 +69,7 @@ namespace talvoLin.controls
                                 // the same operator. Any failure here is swallowed, so the list
                                 // keeps its previous contents.
                                 List<OperatorService.RoomDetails> operRooms = os.getRoomByOperator(CurrentOperatorID).ToList();
+                                os.Close();
                                 // ItemsSource belongs to the UI thread, so the assignment is
                                 // marshalled through the Dispatcher rather than made from the
                                 // callback thread.
@@ -79,6 +80,7 @@ namespace talvoLin.controls
                             }
                             catch (Exception)
                             {
+                                os.Abort();
                             }
                         });
 
@@ -123,6 +125,7 @@ namespace talvoLin.controls
             var OpUID = os.getOperatorGuid(opID);
             talvoLin.OperatorService.Room room = os.getRoomByVisitorID(visitorID);
             string visitorUID = os.visitorGetUIDByID(visitorID);
+            os.Close();
 
             talvoLin.OperatorService.Visitor vstr = new talvoLin.OperatorService.Visitor();
             vstr.ID = visitorID;
@@ -192,10 +195,8 @@ namespace talvoLin.controls
         }
         public void LoadChatData()
         {
-            // The polling starts on a newly created instance, not on this one.
-            OperatorChatDetailsControl OChatDetails = new OperatorChatDetailsControl();
-            OChatDetails.CurrentOperatorID = CurrentOperatorID;
-            OChatDetails.startTimerOperatorRooms(this);
+            // The polling starts on this instance, so its own list is filled.
+            this.startTimerOperatorRooms(this);
 
 
         }
