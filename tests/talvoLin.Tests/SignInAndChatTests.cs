@@ -88,6 +88,10 @@ namespace talvoLin.Tests
             Assert.Equal("Kenji", message.SenderName);
             Assert.Equal("visitor", message.Type);
 
+            // A line that the server refuses (it knows no such operator) is not taken as sent.
+            Operator stranger = new Operator(Guid.NewGuid(), op.CustomerGuid, 0, "nobody", "Nobody", true, false, string.Empty, 0, null, string.Empty);
+            Assert.ThrowsAny<Exception>(() => new ChatRoom(room.uid, room.id, visitor, stranger).sendMessage("Lost?"));
+
             Assert.True(chatRoom.isVisitorChatActive());
             chatRoom.visitorLeaveChat();
             Assert.False(chatRoom.isVisitorChatActive());

@@ -403,12 +403,15 @@ namespace talvoLin.appCode
                 opService.addMessage(msg);
             }
             catch (Exception e)
-            { }
+            {
+                // The caller learns that the line did not reach the room.
+                throw;
+            }
         }
         delegate void sendMessageAsyncDelegate(OperatorService.Message msg);
         /// <summary>
         /// BeginInvoke followed at once by EndInvoke blocks the caller until addMessage returns.
-        /// Service errors are swallowed inside, so a failed send is silent.
+        /// A service error reaches the caller through EndInvoke.
         /// </summary>
         public void sendMessage(string messageText)
         {

@@ -228,7 +228,8 @@ namespace talvoLin.controls
 
         #region sending
         /// <summary>
-        /// The sent line is not drawn here: it comes back with the next poll.
+        /// The sent line is not drawn here: it comes back with the next poll. A line that was not
+        /// sent goes back into the box.
         /// </summary>
         private void SendMessage()
         {
@@ -238,7 +239,16 @@ namespace talvoLin.controls
             if (string.IsNullOrWhiteSpace(strMessage))
                 return;
             txtMessage.Text = string.Empty;
-            m_chatRoom.sendMessage(strMessage);
+            try
+            {
+                m_chatRoom.sendMessage(strMessage);
+            }
+            catch (Exception ex)
+            {
+                txtMessage.Text = strMessage;
+                MessageBox.Show(string.Format("The message was not sent: {0}", ex.Message));
+                return;
+            }
             if (messageSent != null)
                 messageSent();
         }
