@@ -49,12 +49,12 @@ namespace talvoLin
             Download = true;
         }
 
-        void Updater_Completed()
+        async void Updater_Completed()
         {
             progressBar1.SetValue(ProgressBar.ValueProperty, 100.0);
-            // Blocks the calling thread for a second so the full bar can be seen before the window
-            // closes.
-            Thread.Sleep(1000);
+            // Waits a second, without blocking the UI thread, so the full bar can be seen before
+            // the window closes.
+            await System.Threading.Tasks.Task.Delay(1000);
 
             this.Close();
 
