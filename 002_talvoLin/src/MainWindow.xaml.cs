@@ -1257,8 +1257,9 @@ namespace talvoLin
 
             // Both values are milliseconds since system start, so the difference is idle time;
             // dividing by 60000.0 gives minutes. Example: TickCount 1,000,000 and dwTime 700,000
-            // give 300,000 ms, which is 5.0 minutes.
-            double InInactivityMinute = (Environment.TickCount - lastInPut.dwTime) / 60000.0 ;
+            // give 300,000 ms, which is 5.0 minutes. Both are taken unsigned, so the difference
+            // stays right when the tick count wraps after about 25 days.
+            double InInactivityMinute = ((uint)Environment.TickCount - lastInPut.dwTime) / 60000.0 ;
             int nActivityTimeOut = Properties.Settings.Default.ActivityTimeOut;
             TimeSpan inactiveTime = System.DateTime.Now - appCode.PanelGeneralInfo.OperatorLastActivityTime;
             string msg = string.Format("Inactivity time = {0}", InInactivityMinute);
