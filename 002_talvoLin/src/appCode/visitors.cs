@@ -609,7 +609,7 @@ namespace talvoLin.appCode
         }
         public static bool IsEngText(string str)
         {
-            System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"/[^0-9A-Z.?!:;`&\'-]/i", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"[^0-9A-Z.?!:;`&\'-]", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             System.Text.RegularExpressions.MatchCollection matches = regex.Matches(str);
             return matches.Count>0;
         }
