@@ -51,14 +51,16 @@ namespace talvoLin.appCode
         public int logInByEmailAndPassword(string cEmail, string cPassword)
         {
             
-            // Both clients are built from default endpoint config. mainClient is not used here and
-            // neither client is closed.
+            // Both clients are built from default endpoint config. mainClient is not used here;
+            // both are closed once the reply is in, or aborted on an error.
             talvoLin.CustomerService.CustomerServiceClient custClient = new talvoLin.CustomerService.CustomerServiceClient();
             mainService.ImainServiceClient mainClient = new mainService.ImainServiceClient();
 
             try
             {                
                 talvoLin.CustomerService.CustomerDetails opDetails = custClient.login(cEmail, cPassword);
+                custClient.Close();
+                mainClient.Close();
                 if (opDetails == null)
                 {
                     // 400 means any failure, either a null reply or an exception; 0 means success.
@@ -80,6 +82,8 @@ namespace talvoLin.appCode
                 // The message is captured only, so a network error and wrong credentials look the
                 // same to the caller.
                 string s = ex.Message;
+                custClient.Abort();
+                mainClient.Abort();
                 return 400;
             }
         }
