@@ -783,6 +783,7 @@ namespace talvoLin
                     try
                     {
                         m_lstDetails = customerService.EndGetVisitorLocationDetails(result).ToList();
+                        customerService.Close();
                         this.Dispatcher.Invoke(new Action(() =>
                         {
 
@@ -822,10 +823,12 @@ namespace talvoLin
                     catch (System.ServiceModel.ProtocolException errmsg)
                     {
                         string s = errmsg.Message;
+                        customerService.Abort();
                     }
                     catch (System.Exception errmsg1)
                     {
                         string s = errmsg1.Message;
+                        customerService.Abort();
                     }
 
                 };
