@@ -130,13 +130,15 @@ namespace talvoLin.appCode
         /// <returns>informacija apie operatoriu object tipo</returns>
         public static Operator logInByNameAndPassword(string opName, string opPassword)
         {
-            // A new client is created on every call, and it is not closed here.
+            // A new client is created on every call; it is closed once the reply is in, or
+            // aborted on an error.
             OperatorServiceClient obj = new OperatorServiceClient();
             try
             {
                 // A null reply means the name and password were not accepted; the method then
                 // returns null.
                 OperatorDetails opDetails = obj.login(opName, opPassword);
+                obj.Close();
                 if (opDetails != null)
                 {
                     List<DepartmentsDetails> departments = opDetails.Departments.ToList();
@@ -156,6 +158,7 @@ namespace talvoLin.appCode
             }
             catch (Exception)
             {
+                obj.Abort();
                 return null;
             }
            
@@ -181,10 +184,11 @@ namespace talvoLin.appCode
                 // Failures are swallowed; this object takes the new Name and Password only once
                 // the server took them.
                 obj.updateDetails(opDetails);
+                obj.Close();
                 this.Name = _name;
                 this.Password = _password;
             }
-            catch (Exception) { }
+            catch (Exception) { obj.Abort(); }
         }
         /// <summary>
         /// patikriname ar operatoriu galima prilogint
@@ -198,8 +202,9 @@ namespace talvoLin.appCode
             try
             {
                 room = obj.canLogIn(OpGuid);
+                obj.Close();
             }
-            catch (Exception) { }
+            catch (Exception) { obj.Abort(); }
             return room;
         }
         #endregion Methodes
