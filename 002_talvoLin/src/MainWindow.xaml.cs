@@ -1040,6 +1040,7 @@ namespace talvoLin
                 int opID = operatorDetails.ID;
                 OperatorServiceClient operatorService = new OperatorServiceClient();
                 Guid operatorGuid = operatorService.getOperatorGuid(opID);
+                operatorService.Close();
 
                 // Only one operator-to-operator chat is opened per colleague.
                 if (OperatorsChat.isAlreadyOnChat(operatorGuid)) return;
