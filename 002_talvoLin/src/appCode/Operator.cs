@@ -181,14 +181,18 @@ namespace talvoLin.appCode
                     Name = _name,
                     Password = _password
                 };
-                // Failures are swallowed; this object takes the new Name and Password only once
-                // the server took them.
+                // A failure reaches the caller; this object takes the new Name and Password only
+                // once the server took them.
                 obj.updateDetails(opDetails);
                 obj.Close();
                 this.Name = _name;
                 this.Password = _password;
             }
-            catch (Exception) { obj.Abort(); }
+            catch (Exception)
+            {
+                obj.Abort();
+                throw;
+            }
         }
         /// <summary>
         /// patikriname ar operatoriu galima prilogint

@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using talvoLin.appCode;
@@ -24,11 +25,20 @@ namespace talvoLin.controls
         }
 
         /// <summary>
-        /// Sends the new name and password to the server, then closes the window.
+        /// Sends the new name and password to the server, then closes the window; if the server
+        /// did not take them, the window stays open and says so.
         /// </summary>
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
-            PanelGeneralInfo.CurrentOperator.updateDetails(txtName.Text, txtPassword.Password);
+            try
+            {
+                PanelGeneralInfo.CurrentOperator.updateDetails(txtName.Text, txtPassword.Password);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(string.Format("The details were not saved: {0}", ex.Message));
+                return;
+            }
             btnClose_Click(sender, e);
         }
 
