@@ -150,9 +150,10 @@ namespace talvoLin.appCode
                             try
                             {
                                 sResult = oSS.inChat(ChatRoomGuid);
+                                oSS.Close();
                             }
                             catch
-                            { }
+                            { oSS.Abort(); }
                             if (sResult.Length > 0)
                             {
                                 if (item.Body.Contains("NICKNAME"))
@@ -594,16 +595,16 @@ namespace talvoLin.appCode
         }
 
         /// <summary>
-        /// Strings of 20 characters or fewer come back unchanged. Longer ones keep 21 characters
-        /// plus "...". Example: a 25-character string becomes 24 characters, and a 21-character one
-        /// grows to 24.
+        /// Strings of 20 characters or fewer come back unchanged. Longer ones keep 17 characters
+        /// plus "...", so the result is never longer than 20. Example: a 25-character string
+        /// becomes 20 characters.
         /// </summary>
         public string getShortMsg(string msg)
         {
             string res = msg;
             if (res.Length > 20)
             {
-                res = res.Substring(0, 21) + "...";
+                res = res.Substring(0, 17) + "...";
             }
             return res;
         }
