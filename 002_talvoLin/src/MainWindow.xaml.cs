@@ -1025,7 +1025,10 @@ namespace talvoLin
                     tabItem.InviteOperator(operatorDetails, iDepartmentID:0);
                 }
             }
-            catch { }
+            catch (Exception errormsg)
+            {
+                MessageBox.Show(errormsg.Message);
+            }
         }
         private void btnInvate_Click(object sender, RoutedEventArgs e)
         {
