@@ -126,6 +126,7 @@ namespace talvoLin.controls
             {
                 OperatorServiceClient operatorServiceClient = new OperatorServiceClient();
                 operatorServiceClient.closeRoomByOperator(m_chatRoom.ChatRoomGuid, m_chatRoom.CurrentVisitor.UID, m_iOperatorID);
+                operatorServiceClient.Close();
             }
             catch (Exception ex)
             {
@@ -143,6 +144,7 @@ namespace talvoLin.controls
 
             OperatorServiceClient operatorServiceClient = new OperatorServiceClient();
             operatorServiceClient.setVisitorToQueue1(customerID, ActiveVisitorID, departmentID, operatorID, m_iOperatorID);
+            operatorServiceClient.Close();
         }
 
         public void InviteOperator(CustomerService.OperatorDetails operatorDetails, int iDepartmentID)
