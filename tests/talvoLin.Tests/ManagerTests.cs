@@ -4,8 +4,8 @@ using Xunit;
 namespace talvoLin.Tests
 {
     /// <summary>
-    /// Job 10's Manager window through the program's own Operator, against the chat server's
-    /// stand-in and its seed (operator carla).
+    /// The account owner's Manager window through the program's own Operator, against the chat
+    /// server's stand-in and its seed (operator carla).
     /// </summary>
     [Collection("ChatServer")]
     public class ManagerTests

@@ -5,7 +5,7 @@ using Xunit;
 namespace talvoLin.Tests
 {
     /// <summary>
-    /// Job 14's rule: the server's version against the program's own.
+    /// The new-version rule: the server's version against the program's own.
     /// </summary>
     [Collection("ChatServer")]
     public class NewVersionTests

@@ -7,8 +7,8 @@ using Xunit;
 namespace talvoLin.Tests
 {
     /// <summary>
-    /// Jobs 3 and 6 through the program's own classes, against the chat server's stand-in and its
-    /// seed (operators anna and ben of department 1, the owner owner@example.com, visitor 103).
+    /// Sign-in and the chat with a visitor through the program's own classes, against the chat
+    /// server's stand-in and its seed (operators anna and ben of department 1, the owner owner@example.com, visitor 103).
     /// </summary>
     [Collection("ChatServer")]
     public class SignInAndChatTests

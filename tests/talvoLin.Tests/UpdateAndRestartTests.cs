@@ -7,7 +7,7 @@ using Xunit;
 namespace talvoLin.Tests
 {
     /// <summary>
-    /// Job 1: UpdateAndRestart.exe started as the panel starts it, with the app, a process id and the update.
+    /// UpdateAndRestart.exe started as the panel starts it, with the app, a process id and the update.
     /// </summary>
     public class UpdateAndRestartTests
     {
