@@ -23,9 +23,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnGetChatDirectionCompleted(object state) {
-            if ((this.cq != null)) {
+            if ((this.GetChatDirectionCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.cq(this, new GetChatDirectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetChatDirectionCompleted(this, new GetChatDirectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -72,9 +72,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnRemoveNotActiveVisitorsCompleted(object state) {
-            if ((this.cr != null)) {
+            if ((this.RemoveNotActiveVisitorsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.cr(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.RemoveNotActiveVisitorsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OninChatCompleted(object state) {
-            if ((this.cs != null)) {
+            if ((this.inChatCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.cs(this, new inChatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.inChatCompleted(this, new inChatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -172,9 +172,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OngetOperatorGuidCompleted(object state) {
-            if ((this.ct != null)) {
+            if ((this.getOperatorGuidCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ct(this, new getOperatorGuidCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getOperatorGuidCompleted(this, new getOperatorGuidCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -223,9 +223,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OnIsOperatorInvitedToChatRoomCompleted(object state) {
-            if ((this.cu != null)) {
+            if ((this.IsOperatorInvitedToChatRoomCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.cu(this, new IsOperatorInvitedToChatRoomCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.IsOperatorInvitedToChatRoomCompleted(this, new IsOperatorInvitedToChatRoomCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace talvoLin.OperatorService {
         }
         
         private void OndeleteVisitorFromQueueCompleted(object state) {
-            if ((this.cv != null)) {
+            if ((this.deleteVisitorFromQueueCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.cv(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.deleteVisitorFromQueueCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1780,49 +1780,4 @@ namespace talvoLin.OperatorService {
             }
         }
     }
-    
-    public partial class OperatorServiceClient {
-        
-        /// <summary>
-        /// cq to cv are the names that the On...Completed methods in OperatorServiceClient.7.cs
-        /// raise the GetChatDirection, RemoveNotActiveVisitors, inChat, getOperatorGuid,
-        /// IsOperatorInvitedToChatRoom and deleteVisitorFromQueue Completed events by. Each
-        /// returns the current handlers of its event, or null when none is subscribed.
-        /// </summary>
-        private System.EventHandler<GetChatDirectionCompletedEventArgs> cq {
-            get {
-                return this.GetChatDirectionCompleted;
-            }
-        }
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cr {
-            get {
-                return this.RemoveNotActiveVisitorsCompleted;
-            }
-        }
-        
-        private System.EventHandler<inChatCompletedEventArgs> cs {
-            get {
-                return this.inChatCompleted;
-            }
-        }
-        
-        private System.EventHandler<getOperatorGuidCompletedEventArgs> ct {
-            get {
-                return this.getOperatorGuidCompleted;
-            }
-        }
-        
-        private System.EventHandler<IsOperatorInvitedToChatRoomCompletedEventArgs> cu {
-            get {
-                return this.IsOperatorInvitedToChatRoomCompleted;
-            }
-        }
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cv {
-            get {
-                return this.deleteVisitorFromQueueCompleted;
-            }
-        }
-    }
 }
