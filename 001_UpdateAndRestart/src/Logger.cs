@@ -26,8 +26,7 @@ namespace UpdateAndRestart
                 {
                     System.IO.Directory.CreateDirectory(m_strLogDirectory);
                 }
-                // 1000000 + 48576 = 1048576 bytes, i.e. 1 MiB.
-                m_iMaxFileSize = 1000000 * 1 + 48576; // 1 MB. Limit
+                m_iMaxFileSize = 1024 * 1024; // 1 MB. Limit
                 string strPath = System.IO.Path.Combine(m_strLogDirectory, GetFileName(DateTime.Now));
                 string strFileName = strPath + ".log";
                 if (System.IO.File.Exists(strFileName))
@@ -91,8 +90,7 @@ namespace UpdateAndRestart
         private string GetFileName(DateTime dt)
         {
             // Day-month-year text becomes the file name, giving one log per calendar day.
-            string strExpiration = dt.ToString("dd-MM-yyyy");
-            return strExpiration;
+            return dt.ToString("dd-MM-yyyy");
         }
 
         // Add to file. 

@@ -60,14 +60,14 @@ namespace UpdateAndRestart
 
             // The update file is started only after the old process has gone, so the installer can
             // replace its files.
-            Process p1 = Process.Start(strPathtoUpdate);
-            if (!ProcessIDExists(p1.Id))
+            Process updateProcess = Process.Start(strPathtoUpdate);
+            if (!ProcessIDExists(updateProcess.Id))
             {
                 Logger.AddError(string.Format("Failed to start {0}", strPathtoUpdate));
                 return;
             }
 
-            int iProcesstoWait = p1.Id;
+            int iProcesstoWait = updateProcess.Id;
             // Restart happens only if the installer exits within 300 seconds; on timeout the
             // application is left stopped.
             if (!WaitForProcess(iProcesstoWait, 300))
@@ -76,10 +76,9 @@ namespace UpdateAndRestart
                 return;
             }
 
-            Process p2 = Process.Start(strPathtoRestart);
+            Process restartedProcess = Process.Start(strPathtoRestart);
 
-            int iProcess = p2.Id;
-            if (!ProcessIDExists(iProcess))
+            if (!ProcessIDExists(restartedProcess.Id))
             {
                 Logger.AddError(string.Format("Failed to start {0}", strPathtoRestart));
             }
