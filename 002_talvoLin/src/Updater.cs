@@ -89,7 +89,6 @@ namespace talvoLin
             }
 
             Exception ex = e.Error;
-            string Message = string.Empty;
             if (ex == null)
             {
                 if (Completed != null)
@@ -99,8 +98,7 @@ namespace talvoLin
             }
             else
             {
-                Message = ex.Message;
-                MessageBox.Show(Message, "Update");
+                MessageBox.Show(ex.Message, "Update");
             }
         }
         #endregion

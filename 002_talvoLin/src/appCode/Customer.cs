@@ -25,9 +25,9 @@ namespace talvoLin.appCode
             this.Name = string.Empty;
         }
 
-        public Customer(System.Guid _opGuid, int _cCID, string _name, string _email)
+        public Customer(System.Guid _cGuid, int _cCID, string _name, string _email)
         {
-            this.cGuid = _opGuid;
+            this.cGuid = _cGuid;
             this.cCID = _cCID;
             this.Email = _email;
             this.Name = _name;
@@ -58,21 +58,21 @@ namespace talvoLin.appCode
 
             try
             {                
-                talvoLin.CustomerService.CustomerDetails opDetails = custClient.login(cEmail, cPassword);
+                talvoLin.CustomerService.CustomerDetails custDetails = custClient.login(cEmail, cPassword);
                 custClient.Close();
                 mainClient.Close();
-                if (opDetails == null)
+                if (custDetails == null)
                 {
                     // 400 means any failure, either a null reply or an exception; 0 means success.
                     // The fields are only overwritten on success.
                     return 400;
                 }
 
-                this.Name = opDetails.Name;
-                this.cGuid = opDetails.UID;
-                this.cCID = opDetails.ID;
-                this.Email = opDetails.eMail;
-                this.Name = opDetails.Name;
+                this.Name = custDetails.Name;
+                this.cGuid = custDetails.UID;
+                this.cCID = custDetails.ID;
+                this.Email = custDetails.eMail;
+                this.Name = custDetails.Name;
 
                 return 0;
                 

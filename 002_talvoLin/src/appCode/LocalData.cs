@@ -124,9 +124,7 @@ namespace talvoLin.appCode {
         }
         public string readLogInDetails()
         {
-            string strValue = string.Empty;
-            strValue = readFile(LogInFilePath);
-            return strValue;
+            return readFile(LogInFilePath);
         }
 
         public bool fileExists(string _path)

@@ -212,7 +212,7 @@ namespace talvoLin.appCode
                 text = text.Replace("[", imageSepSymbol.ToString());
                 text = text.Replace("]", imageSepSymbol.ToString());
 
-                var textList = typeof(Properties.Resources).GetProperties(BindingFlags.Static | BindingFlags.Public);
+                var resourceProperties = typeof(Properties.Resources).GetProperties(BindingFlags.Static | BindingFlags.Public);
 
                 // RemoveEmptyEntries drops the empty pieces between adjacent tags, as in "[a][b]".
                 foreach (var t in text.Split(new[] { imageSepSymbol }, StringSplitOptions.RemoveEmptyEntries))
@@ -238,9 +238,9 @@ namespace talvoLin.appCode
                         }
                         else
                         {
-                            var strPayload_1 = new Run();
-                            strPayload_1.Text = t;
-                            retval.Inlines.Add(strPayload_1);
+                            var textRun = new Run();
+                            textRun.Text = t;
+                            retval.Inlines.Add(textRun);
                         }
                 }
                 return retval;
@@ -294,12 +294,12 @@ namespace talvoLin.appCode
         }
         private static Image getImageFromProperty(string strPropertyName)
         {
-            var textList = typeof(Properties.Resources).GetProperties(BindingFlags.Static | BindingFlags.Public);
+            var resourceProperties = typeof(Properties.Resources).GetProperties(BindingFlags.Static | BindingFlags.Public);
 
             // The token is lower-cased before an exact, case-sensitive compare. Only resources
             // whose names are all lower case can ever match.
-            PropertyInfo pi = findProperty(textList, strPropertyName.ToLower());
-            if (pi == default(PropertyInfo)) return null;
+            PropertyInfo pi = findProperty(resourceProperties, strPropertyName.ToLower());
+            if (pi == null) return null;
 
             object prop = Properties.Resources.ResourceManager.GetObject(pi.Name);
 
@@ -324,7 +324,7 @@ namespace talvoLin.appCode
 
             chatRunParag.Foreground = new SolidColorBrush(Colors.Gray);
             // Example output: "[14:05:09 ] ".
-            chatRunParag.Text = "[" + DateTime.Now.ToString("HH:mm:ss ") + "] "; ;
+            chatRunParag.Text = "[" + DateTime.Now.ToString("HH:mm:ss ") + "] ";
 
             chatRunParag.FlowDirection = FlowDirection.LeftToRight;
             paragraph.Inlines.Add(chatRunParag);
@@ -515,9 +515,9 @@ namespace talvoLin.appCode
                         
             List<MessageView> res = new List<MessageView>();
 
-            GetMessagesDelegate asyncSendMessageDelegate = GetMessages;
-            var result = asyncSendMessageDelegate.BeginInvoke(ChatRoomGuid, LastLineID, null, null);
-            res = asyncSendMessageDelegate.EndInvoke(result);
+            GetMessagesDelegate asyncGetMessagesDelegate = GetMessages;
+            var result = asyncGetMessagesDelegate.BeginInvoke(ChatRoomGuid, LastLineID, null, null);
+            res = asyncGetMessagesDelegate.EndInvoke(result);
             MessagesList.Clear();
             foreach (talvoLin.OperatorService.MessageView m in res)
             {
