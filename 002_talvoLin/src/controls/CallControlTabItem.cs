@@ -225,7 +225,7 @@ namespace talvoLin.controls
             // This cast throws if the tab is not directly inside a TabControl when it is
             // initialized.
             TabControl ownerTabControl = (TabControl)Parent;
-            FrameworkElement element = ownerTabControl as FrameworkElement;
+            FrameworkElement element = ownerTabControl;
             if (element != null)
             {
                 var tempTemplate = element.TryFindResource("ChatTabHeaderTemplate");
@@ -256,13 +256,13 @@ namespace talvoLin.controls
             if (iChildrenCount == 0)
                 return null;
 
-            var obj = VisualTreeHelper.GetChild(parent, 0);
+            var child = VisualTreeHelper.GetChild(parent, 0);
 
-            if (obj is Decorator)
-                return obj as Decorator;
-            else if (obj is FrameworkElement)
+            if (child is Decorator)
+                return child as Decorator;
+            else if (child is FrameworkElement)
             {
-                return FindDecoratorChild(obj as FrameworkElement);
+                return FindDecoratorChild(child as FrameworkElement);
             }
             else
                 return null;
@@ -287,8 +287,7 @@ namespace talvoLin.controls
             if (iChildrenCount == 0)
                 return;
 
-            var obj = VisualTreeHelper.GetChild(parent, 0);
-            var el = obj as FrameworkElement;
+            var el = VisualTreeHelper.GetChild(parent, 0) as FrameworkElement;
             if (el != null)
             {
                 ColorChildren(el, brush);

@@ -29,8 +29,8 @@ namespace talvoLin.controls
 
         private void buttonAcceptCall_Click(object sender, RoutedEventArgs e)
         {
-            MainWindow parent = (MainWindow)App.Current.MainWindow;
-            foreach (object element in parent.stackPanelVisitorsCalls.Children)
+            MainWindow mainWindow = (MainWindow)App.Current.MainWindow;
+            foreach (object element in mainWindow.stackPanelVisitorsCalls.Children)
             {
                 // The type must match exactly, so subclasses of CallsControl are skipped. Only the
                 // first control with the same Uid is acted on.
@@ -45,15 +45,15 @@ namespace talvoLin.controls
 
             }
             // Restore the main window so the accepted call is visible.
-            parent.WindowState = WindowState.Normal;
+            mainWindow.WindowState = WindowState.Normal;
             buttonAcceptCall.Uid = this.Uid;
             this.removeFromPanel();
         }
 
         private void buttonCloseCall_Click(object sender, RoutedEventArgs e)
         {
-            MainWindow parent = (MainWindow)App.Current.MainWindow;
-            foreach (object element in parent.stackPanelVisitorsCalls.Children)
+            MainWindow mainWindow = (MainWindow)App.Current.MainWindow;
+            foreach (object element in mainWindow.stackPanelVisitorsCalls.Children)
             {
                 // Any exception here, including a FormatException when Uid is not a GUID, is
                 // swallowed and the loop moves on.
@@ -105,10 +105,10 @@ namespace talvoLin.controls
 
                 // Hover reverses the two stops of the XAML gradient. MouseLeave restores the
                 // original order.
-                Color color = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
-                gsc.Add(new GradientStop(color, 0.0));
-                Color color1 = (Color)ColorConverter.ConvertFromString("#FF5075B3");
-                gsc.Add(new GradientStop(color1, 1));
+                Color lightBlue = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
+                gsc.Add(new GradientStop(lightBlue, 0.0));
+                Color darkBlue = (Color)ColorConverter.ConvertFromString("#FF5075B3");
+                gsc.Add(new GradientStop(darkBlue, 1));
                 GradientStopCollection gradientStopCollection = new GradientStopCollection(gsc);
                 ((Button)sender).Background = new LinearGradientBrush(gradientStopCollection, new Point(0.5, 1), new Point(0.5, 0));
                 ((Button)sender).BorderBrush = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF2E5070"));
@@ -122,10 +122,10 @@ namespace talvoLin.controls
             {
                 List<GradientStop> gsc = new List<GradientStop>();
 
-                Color color = (Color)ColorConverter.ConvertFromString("#FF5075B3");
-                gsc.Add(new GradientStop(color, 0.0));
-                Color color1 = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
-                gsc.Add(new GradientStop(color1, 1));
+                Color darkBlue = (Color)ColorConverter.ConvertFromString("#FF5075B3");
+                gsc.Add(new GradientStop(darkBlue, 0.0));
+                Color lightBlue = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
+                gsc.Add(new GradientStop(lightBlue, 1));
                 GradientStopCollection gradientStopCollection = new GradientStopCollection(gsc);
                 ((Button)sender).Background = new LinearGradientBrush(gradientStopCollection, new Point(0.5, 1), new Point(0.5, 0));
                 ((Button)sender).BorderBrush = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF2E5070"));

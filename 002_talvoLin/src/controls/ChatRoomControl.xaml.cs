@@ -65,10 +65,9 @@ namespace talvoLin.controls
         {
             get
             {
-                int i = m_dictVisitorsSessions.Count;
-                int j = GetHiddenTabs().Count;
-                int n = i - j;
-                return n;
+                int nSessions = m_dictVisitorsSessions.Count;
+                int nHiddenTabs = GetHiddenTabs().Count;
+                return nSessions - nHiddenTabs;
             }
         }
 
@@ -342,15 +341,15 @@ namespace talvoLin.controls
 
         private List<CallControlTabItem> GetRejectedTabs()
         {
-            List<CallControlTabItem> lstHiddenTabs = new List<CallControlTabItem>();
+            List<CallControlTabItem> lstRejectedTabs = new List<CallControlTabItem>();
 
             foreach (CallControlTabItem tabItem in m_dictVisitorsSessions.Values)
             {
                 if (tabItem.IsVisible == false && !tabItem.HadContent)
-                    lstHiddenTabs.Add(tabItem);
+                    lstRejectedTabs.Add(tabItem);
             }
 
-            return lstHiddenTabs;
+            return lstRejectedTabs;
         }
 
         private List<CallControlTabItem> GetWaitingForAcceptTabs()
@@ -384,9 +383,7 @@ namespace talvoLin.controls
                     return null;
                 }
 
-                CallControlTabItem tab = chatTabs.Items[i] as CallControlTabItem;
-
-                return tab;
+                return chatTabs.Items[i] as CallControlTabItem;
             }
         }
 

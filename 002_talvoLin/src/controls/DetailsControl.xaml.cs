@@ -30,7 +30,7 @@ namespace talvoLin.controls
 
         public DispatcherTimer dispatcherTimerVDetails = new DispatcherTimer();
 
-        public DispatcherTimer dispatcherTimerVDetails2 = new DispatcherTimer();
+        public DispatcherTimer dispatcherTimerOperator = new DispatcherTimer();
 
         private ListSortDirection direction;
 
@@ -93,14 +93,14 @@ namespace talvoLin.controls
 
             // Removing before adding keeps one handler per timer when a later sign-in starts them
             // again.
-            this.dispatcherTimerVDetails2.Tick
+            this.dispatcherTimerOperator.Tick
                 -= this.dispatcherTimerOperator_Tick;
-            this.dispatcherTimerVDetails2.Tick
+            this.dispatcherTimerOperator.Tick
                 += this.dispatcherTimerOperator_Tick;
 
             // set the interval to 5 seconds
-            this.dispatcherTimerVDetails2.Interval = new TimeSpan(0, 0, 5);
-            this.dispatcherTimerVDetails2.Start();
+            this.dispatcherTimerOperator.Interval = new TimeSpan(0, 0, 5);
+            this.dispatcherTimerOperator.Start();
 
             this.dispatcherTimerVDetails.Tick
                 -= this.dispatcherTimerVisitorDetails_Tick;
@@ -125,7 +125,7 @@ namespace talvoLin.controls
             try
             {
                 var onlineOperators = customerService.getOnlineOperators(customerGuid).ToList();
-                int curOperatorID = ((MainWindow)mainWin).CurrentOperator.ID;
+                int curOperatorID = mainWin.CurrentOperator.ID;
                 foreach (OperatorDetails operatorDetails in onlineOperators)
                 {
                     if (operatorDetails.ID == curOperatorID)
@@ -273,7 +273,7 @@ namespace talvoLin.controls
                         try
                         {
                             var onlineOperators = customerService.EndgetOnlineOperators(result).ToList();
-                            int curOperatorID = ((MainWindow)mainWin).CurrentOperator.ID;
+                            int curOperatorID = mainWin.CurrentOperator.ID;
                             foreach (var operatorDetails in onlineOperators)
                             {
                                 if (operatorDetails.ID == curOperatorID)
@@ -416,7 +416,7 @@ namespace talvoLin.controls
         private void UserControl_Unloaded(object sender, RoutedEventArgs e)
         {
             this.dispatcherTimerVDetails.Stop();
-            this.dispatcherTimerVDetails2.Stop();
+            this.dispatcherTimerOperator.Stop();
         }
 
         /// <summary>
@@ -468,8 +468,7 @@ namespace talvoLin.controls
                 try
                 {
                     var vd = (VisitorLocationDetails)this.listViewVisitors.SelectedItem;
-                    var strPage = vd.CurrentPage;
-                    this.visitorCoBrowser.Source = new Uri(strPage);
+                    this.visitorCoBrowser.Source = new Uri(vd.CurrentPage);
                 }
                 catch (Exception)
                 {
@@ -588,10 +587,10 @@ namespace talvoLin.controls
              try
              {
                  List<GradientStop> gs = new List<GradientStop>();
-                 Color test = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
-                 gs.Add(new GradientStop(test, 0));
-                 Color test1 = (Color)ColorConverter.ConvertFromString("#FF5075B3");
-                 gs.Add(new GradientStop(test1, 1));
+                 Color lightBlue = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
+                 gs.Add(new GradientStop(lightBlue, 0));
+                 Color darkBlue = (Color)ColorConverter.ConvertFromString("#FF5075B3");
+                 gs.Add(new GradientStop(darkBlue, 1));
                  GradientStopCollection gc = new GradientStopCollection(gs);
                  (sender as Button).Background = new LinearGradientBrush(gc, new Point(0.5, 1), new Point(0.5, 0));
                  (sender as Button).BorderBrush = new SolidColorBrush(Colors.DarkGray);
@@ -604,10 +603,10 @@ namespace talvoLin.controls
              try
              {
                  List<GradientStop> gs = new List<GradientStop>();
-                 Color test = (Color)ColorConverter.ConvertFromString("#FF5075B3");
-                 gs.Add(new GradientStop(test, 0));
-                 Color test1 = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
-                 gs.Add(new GradientStop(test1, 1));
+                 Color darkBlue = (Color)ColorConverter.ConvertFromString("#FF5075B3");
+                 gs.Add(new GradientStop(darkBlue, 0));
+                 Color lightBlue = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
+                 gs.Add(new GradientStop(lightBlue, 1));
                  GradientStopCollection gc = new GradientStopCollection(gs);
                  (sender as Button).Background = new LinearGradientBrush(gc, new Point(0.5, 1), new Point(0.5, 0));
                  (sender as Button).BorderBrush = new SolidColorBrush(Colors.DarkGray);

@@ -68,7 +68,7 @@ namespace talvoLin.controls
 
                             this.Dispatcher.Invoke(new System.Action(() =>
                             {
-                                lbxChatRooms.ItemsSource = onlineOperatorsList;
+                                lbxOperators.ItemsSource = onlineOperatorsList;
                             }));
 
                         }

@@ -41,15 +41,15 @@ namespace talvoLin.controls
                 // The id is stored before the fetch, so it stays changed even when the service
                 // call below fails and the error box is shown.
                 iCurVisitorID = value;
-                ImainServiceClient ucs;
+                ImainServiceClient ms;
                 try
                 {
 
-                    ucs = ((MainWindow)(System.Windows.Application.Current.MainWindow)).mainService;
+                    ms = ((MainWindow)(System.Windows.Application.Current.MainWindow)).mainService;
                     List<visitorNevigationHistory> visitorStats = new List<visitorNevigationHistory>();
                     // The call is synchronous and blocks the caller until the service answers,
                     // unlike the timer refresh, which uses the Begin/End pair.
-                    visitorStats = ucs.getVistorNevigationHistory(iCurVisitorID).ToList<visitorNevigationHistory>();
+                    visitorStats = ms.getVistorNevigationHistory(iCurVisitorID).ToList<visitorNevigationHistory>();
                     // The list is built on the calling thread and only the ItemsSource assignment
                     // is marshalled to the control's dispatcher.
                     this.Dispatcher.Invoke(new Action(() =>
@@ -128,8 +128,7 @@ namespace talvoLin.controls
                 AsyncCallback asynccallback;
 
 
-                MainWindow mwTicket = (MainWindow)(Application.Current.MainWindow);
-                ImainServiceClient ms = mwTicket.mainService;
+                ImainServiceClient ms = ((MainWindow)Application.Current.MainWindow).mainService;
                 int iRequestedVisitorID = CurVisitorID;
 
                 List<visitorNevigationHistory> visitorStats = new List<visitorNevigationHistory>();

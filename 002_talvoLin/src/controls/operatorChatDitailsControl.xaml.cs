@@ -58,7 +58,7 @@ namespace talvoLin.controls
                 try
                 {
                     ServicesClass _servicesClass = new ServicesClass();
-                    var currentWakeUP = Application.Current.MainWindow;
+                    var mainWindow = Application.Current.MainWindow;
                     OperatorServiceClient os = new OperatorServiceClient();
                     AsyncCallback getRooms = new AsyncCallback(delegate(IAsyncResult result)
                         {
@@ -132,9 +132,8 @@ namespace talvoLin.controls
             vstr.Name = roomDetails.VisitorName;
             vstr.UID = visitorUID;
 
-            var currentWakeUP = Application.Current.MainWindow;
             // Requires the application's main window to be a MainWindow, or the cast throws.
-            talvoLin.appCode.ChatRoom cr=new appCode.ChatRoom(room.uid,room.id,vstr,((MainWindow)currentWakeUP).CurrentOperator);
+            talvoLin.appCode.ChatRoom cr=new appCode.ChatRoom(room.uid,room.id,vstr,((MainWindow)Application.Current.MainWindow).CurrentOperator);
             ChatRoomControl crControl = ((MainWindow)Application.Current.MainWindow).chatRooms;
             ChatControl cc = new ChatControl(cr, opID, true);
             m_associatedChatControl = cc;
@@ -153,11 +152,11 @@ namespace talvoLin.controls
             {
                 List<GradientStop> GradStopList = new List<GradientStop>();
 
-                Color g1 = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
-                GradStopList.Add(new GradientStop(g1, 0.0));
+                Color lightBlue = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
+                GradStopList.Add(new GradientStop(lightBlue, 0.0));
 
-                Color g2 = (Color)ColorConverter.ConvertFromString("#FF5075B3");
-                GradStopList.Add(new GradientStop(g2, 1));
+                Color darkBlue = (Color)ColorConverter.ConvertFromString("#FF5075B3");
+                GradStopList.Add(new GradientStop(darkBlue, 1));
 
                 GradientStopCollection buttonGradStopCollection = new GradientStopCollection(GradStopList);
 
@@ -178,11 +177,11 @@ namespace talvoLin.controls
             {
                 List<GradientStop> GradStopList = new List<GradientStop>();
 
-                Color g1 = (Color)ColorConverter.ConvertFromString("#FF5075B3");
-                GradStopList.Add(new GradientStop(g1, 0.0));
+                Color darkBlue = (Color)ColorConverter.ConvertFromString("#FF5075B3");
+                GradStopList.Add(new GradientStop(darkBlue, 0.0));
 
-                Color g2 = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
-                GradStopList.Add(new GradientStop(g2, 1));
+                Color lightBlue = (Color)ColorConverter.ConvertFromString("#FF73A9EB");
+                GradStopList.Add(new GradientStop(lightBlue, 1));
 
                 GradientStopCollection buttonGradStopCollection = new GradientStopCollection(GradStopList);
 
