@@ -58,9 +58,7 @@ namespace talvoLin
 
             this.Close();
 
-            string upDateFileName = Updater.UpdateFileName;
-
-            PanelGeneralInfo.RestartApplication(upDateFileName);
+            PanelGeneralInfo.RestartApplication(Updater.UpdateFileName);
         }
 
         void Updater_Cancelled()

@@ -140,8 +140,7 @@ namespace talvoLin
             {
                 System.Version ServerVersion = talvoLin.appCode.PanelGeneralInfo.VersionOnServer;
                 System.Version LocalVersion = talvoLin.appCode.PanelGeneralInfo.VersionLocal;
-                int n = LocalVersion.CompareTo(ServerVersion);
-                if(n<0)
+                if(LocalVersion.CompareTo(ServerVersion)<0)
                 {
                     this.Dispatcher.Invoke(new Action(() => 
                     { 
@@ -162,7 +161,7 @@ namespace talvoLin
 
         public void GetUpdates()
         {
-            StartrGetVisitorsMessagesTimer_11();
+            StartVisitorsQueueTimer();
             Console.WriteLine(string.Format("Before starting timers in background (from login window). ThreadID = {0}", Thread.CurrentThread.ManagedThreadId));
 
             bw_getUpdates.WorkerSupportsCancellation = true;
@@ -175,20 +174,20 @@ namespace talvoLin
             bw_getUpdates.RunWorkerAsync();
         }
 
-        AutoResetEvent getVisitordoneEvent_11 = new AutoResetEvent(false);
+        AutoResetEvent getVisitorsMessagesDoneEvent = new AutoResetEvent(false);
 
-        public DispatcherTimer dispatcherGetVisitorsMessagesTimer_11 = new DispatcherTimer();
-        public void StartrGetVisitorsMessagesTimer_11()
+        public DispatcherTimer dispatcherVisitorsQueueTimer = new DispatcherTimer();
+        public void StartVisitorsQueueTimer()
         {
-            Console.WriteLine(string.Format("In StartrGetVisitorsMessagesTimer_11. ThreadID = {0}", Thread.CurrentThread.ManagedThreadId));
+            Console.WriteLine(string.Format("In StartVisitorsQueueTimer. ThreadID = {0}", Thread.CurrentThread.ManagedThreadId));
             // Same remove-then-add rule, so repeated logins do not make one tick fire the handler
             // twice.
-            dispatcherGetVisitorsMessagesTimer_11.Tick -= dispatcherGetVisitorsMessagesTimer_11_Tick;
-            dispatcherGetVisitorsMessagesTimer_11.Tick += dispatcherGetVisitorsMessagesTimer_11_Tick;
-            dispatcherGetVisitorsMessagesTimer_11.Interval = new TimeSpan(0, 0, 5);
-            dispatcherGetVisitorsMessagesTimer_11.Start();
+            dispatcherVisitorsQueueTimer.Tick -= dispatcherVisitorsQueueTimer_Tick;
+            dispatcherVisitorsQueueTimer.Tick += dispatcherVisitorsQueueTimer_Tick;
+            dispatcherVisitorsQueueTimer.Interval = new TimeSpan(0, 0, 5);
+            dispatcherVisitorsQueueTimer.Start();
         }
-        private void dispatcherGetVisitorsMessagesTimer_11_Tick(object sender, EventArgs e)
+        private void dispatcherVisitorsQueueTimer_Tick(object sender, EventArgs e)
         {
             Console.WriteLine(string.Format("Before starting timers in background (from login window). ThreadID = {0}", Thread.CurrentThread.ManagedThreadId));
             // Skips this tick while the previous poll is still running. RunWorkerAsync throws if
@@ -220,7 +219,7 @@ namespace talvoLin
             }
             finally
             {
-                this.getVisitordoneEvent_11.Set();
+                this.getVisitorsMessagesDoneEvent.Set();
             }
         }
 
@@ -389,7 +388,7 @@ namespace talvoLin
         private void StopGetVisitorsMessagesTimer()
         {
             dispatcherGetVisitorsMessagesTimer.Stop();
-            dispatcherGetVisitorsMessagesTimer_11.Stop();
+            dispatcherVisitorsQueueTimer.Stop();
             dispatcherTimerUpdateActivity.Stop();
         }
 
@@ -408,8 +407,7 @@ namespace talvoLin
 
         public bool isVisitorChatActive(string visitorUID)
         {
-            bool answer = operatorService.isVisitorChatActive(visitorUID);
-            return answer;
+            return operatorService.isVisitorChatActive(visitorUID);
         }
         private void ProcessVisitorsList(List<Visitor> newVisitorList )
         {            
@@ -825,9 +823,9 @@ namespace talvoLin
                         string s = errmsg.Message;
                         customerService.Abort();
                     }
-                    catch (System.Exception errmsg1)
+                    catch (System.Exception errmsg)
                     {
-                        string s = errmsg1.Message;
+                        string s = errmsg.Message;
                         customerService.Abort();
                     }
 

@@ -82,7 +82,7 @@ namespace talvoLin
             objrun.FontWeight = FontWeights.Bold;
 
             // Produces e.g. "14:05:09 > hello".
-            objrun.Text = String.Format("{0} > {1}", String.Format(DateTime.Now.ToString("HH:mm:ss"), new object[0]), text);
+            objrun.Text = String.Format("{0} > {1}", String.Format(DateTime.Now.ToString("HH:mm:ss")), text);
             Paragraph para = new Paragraph();
             para.Inlines.Add(objrun);
             richTextBox1.Document.Blocks.Add(para);
@@ -154,7 +154,7 @@ namespace talvoLin
             }
             else
             {
-                talvoLin.OperatorService.OperatorServiceClient objSC2 = null;
+                talvoLin.OperatorService.OperatorServiceClient objOpSC = null;
                 try
                 {
                     appCode.ServicesClass objSC = new appCode.ServicesClass();
@@ -167,23 +167,23 @@ namespace talvoLin
                     // Holds the MessageID of the last handled message, set in
                     // OpenOperatorsChatWindows, and is passed back as the cursor for the next
                     // fetch.
-                    int iLastTimestamp = curOp.LastMessageFromOperators;
+                    int iLastMessageID = curOp.LastMessageFromOperators;
 
-                    objSC2 = new talvoLin.OperatorService.OperatorServiceClient();
+                    objOpSC = new talvoLin.OperatorService.OperatorServiceClient();
 
                     List<talvoLin.OperatorService.OperatorToOperatorMessage> lstMessages =
-                        objSC2.GetMessagesFromOperators(guidOp, iLastTimestamp).ToList();
-                    objSC2.Close();
+                        objOpSC.GetMessagesFromOperators(guidOp, iLastMessageID).ToList();
+                    objOpSC.Close();
 
                     OpenOperatorsChatWindows(guidOp, lstMessages);
                 }
                 catch (System.ServiceModel.ProtocolException)
                 {
-                    if (objSC2 != null) objSC2.Abort();
+                    if (objOpSC != null) objOpSC.Abort();
                 }
                 catch (Exception)
                 {
-                    if (objSC2 != null) objSC2.Abort();
+                    if (objOpSC != null) objOpSC.Abort();
                 }
             }
 
@@ -466,8 +466,7 @@ namespace talvoLin
         {
             talvoLin.OperatorService.OperatorServiceClient objOpSC = new talvoLin.OperatorService.OperatorServiceClient();
             Guid guidOp = objOpSC.getOperatorGuid(iOperatorID);
-            bool b = isAlreadyOnChat(guidOp);
-            return b;
+            return isAlreadyOnChat(guidOp);
         }
         private delegate void UpdateTextCallback(string text, Color color, bool bCurrentOperator);
         #endregion

@@ -92,45 +92,45 @@ namespace talvoLin
 
         public static void PlayIncomingCall()
         {
-            TimeSpan span1 = new TimeSpan(0);
+            TimeSpan startPosition = new TimeSpan(0);
             if (sm_spIncomingCall == null)
             {
                 sm_spIncomingCall = GetIncomingCallPlayer();
             }
             sm_spIncomingCall.Play();
-            sm_spIncomingCall.Position = span1;
+            sm_spIncomingCall.Position = startPosition;
             System.Threading.Thread.Sleep(500);
             sm_spIncomingCall.Play();
-            sm_spIncomingCall.Position = span1;
+            sm_spIncomingCall.Position = startPosition;
         }
 
         public static void PlayNewMessage()
         {
-            TimeSpan span1 = new TimeSpan(0);
+            TimeSpan startPosition = new TimeSpan(0);
             if (sm_spNewMessage == null)
             {
                 sm_spNewMessage = GetNewMessagePlayer();
             }
             sm_spNewMessage.Play();
-            sm_spNewMessage.Position = span1;
+            sm_spNewMessage.Position = startPosition;
             System.Threading.Thread.Sleep(200);
             sm_spNewMessage.Play();
-            sm_spNewMessage.Position = span1;
+            sm_spNewMessage.Position = startPosition;
         }
 
         public static async void PlayOperatorAwake()
         {
-            TimeSpan span1 = new TimeSpan(0);
+            TimeSpan startPosition = new TimeSpan(0);
             if (sm_spOperatorAwake == null)
             {
                 sm_spOperatorAwake = GetOperatorAwakePlayer();
             }
             sm_spOperatorAwake.Play();
-            sm_spOperatorAwake.Position = span1;
+            sm_spOperatorAwake.Position = startPosition;
             // The pause before the second beep is awaited, so the UI thread is not blocked.
             await System.Threading.Tasks.Task.Delay(2400);
             sm_spOperatorAwake.Play();
-            sm_spOperatorAwake.Position = span1;
+            sm_spOperatorAwake.Position = startPosition;
         }
 
         #endregion
